@@ -1,0 +1,4 @@
+public abstract class BaseNodeType : NodeBase
+{
+	public abstract string TypeName { get; }
+}

@@ -1,0 +1,5 @@
+public enum ConnectionPolicy
+{
+	CanConnectDirectly = 0,
+	CanConvertAndConnect = 1
+}

@@ -1,0 +1,8 @@
+public enum DeleteFailure
+{
+	NoGraph = 0,
+	NoNode = 1,
+	NoNodeGroup = 2,
+	NoPort = 3,
+	NotConnected = 4
+}

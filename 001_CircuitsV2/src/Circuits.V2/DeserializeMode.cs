@@ -1,0 +1,5 @@
+public enum DeserializeMode
+{
+	FirstTimeEver = 0,
+	FirstTimeDeserialize = 1
+}

@@ -1,0 +1,9 @@
+public enum ExecutionScope
+{
+	Default = 0,
+	NoCompute = 1,
+	NoNetwork = 2,
+	NoRpc = 3,
+	NotSupported = 4,
+	Invalid = 5
+}

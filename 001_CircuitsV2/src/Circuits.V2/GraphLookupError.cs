@@ -1,0 +1,5 @@
+public enum GraphLookupError
+{
+	NoNode = 0,
+	NoGraph = 1
+}

@@ -1,0 +1,6 @@
+public interface IEventSink
+{
+	void Accept(CatalogLoader loader);
+
+	void Reset();
+}

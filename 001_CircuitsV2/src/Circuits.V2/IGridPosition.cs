@@ -1,0 +1,6 @@
+public interface IGridPosition
+{
+	int Row { get; }
+
+	int Column { get; }
+}

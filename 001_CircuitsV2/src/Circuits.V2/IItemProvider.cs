@@ -1,0 +1,4 @@
+public interface IItemProvider : IRankedItem, IGridPosition
+{
+	Option<Payload5> GetItems();
+}

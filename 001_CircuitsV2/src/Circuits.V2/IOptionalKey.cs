@@ -1,0 +1,4 @@
+public interface IOptionalKey
+{
+	SessionHandle? Key { get; }
+}

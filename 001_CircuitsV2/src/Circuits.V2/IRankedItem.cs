@@ -1,0 +1,4 @@
+public interface IRankedItem : IGridPosition
+{
+	int Rank { get; }
+}

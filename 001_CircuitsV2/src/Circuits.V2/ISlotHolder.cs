@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+public interface ISlotHolder
+{
+	List<IValueSlot> Slots { get; }
+}

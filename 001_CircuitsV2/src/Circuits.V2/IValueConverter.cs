@@ -1,0 +1,6 @@
+using System;
+
+public interface IValueConverter
+{
+	object Convert(object value, Type type);
+}

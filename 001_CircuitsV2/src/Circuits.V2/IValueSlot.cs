@@ -1,0 +1,8 @@
+public interface IValueSlot
+{
+	DynamicValue Value { get; }
+
+	bool IsDirty { get; }
+
+	void Assign(FieldType fieldType);
+}

@@ -1,0 +1,4 @@
+public interface IVisitable
+{
+	void Accept(GraphSession session);
+}

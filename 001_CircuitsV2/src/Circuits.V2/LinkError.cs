@@ -1,0 +1,11 @@
+public enum LinkError
+{
+	NoDstNode = 0,
+	NoDstNodeGroup = 1,
+	NoDstPort = 2,
+	NoGraph = 3,
+	NoSrcNode = 4,
+	NoSrcNodeGroup = 5,
+	NoSrcPort = 6,
+	NotConnected = 7
+}

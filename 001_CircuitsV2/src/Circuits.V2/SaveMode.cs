@@ -1,0 +1,5 @@
+public enum SaveMode
+{
+	RoomSave = 0,
+	Snapshot = 1
+}

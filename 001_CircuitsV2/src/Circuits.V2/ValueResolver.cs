@@ -1,0 +1,1 @@
+public delegate Option<DynamicValue> ValueResolver(NodeContext context);

@@ -1,0 +1,9 @@
+using System;
+using System.Linq.Expressions;
+using System.Threading.Tasks;
+using static AsyncStateMachines;
+
+public static class AsyncStateMachines
+{
+    public static async Task<Option<T>> WrapInResult<T>(this Task<T> task, ApiClientBase client = null) => new Option<T>(await task);
+}

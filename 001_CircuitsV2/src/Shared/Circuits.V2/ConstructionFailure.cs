@@ -1,0 +1,6 @@
+public enum ConstructionFailure
+{
+    NoConstructor,
+    BetaNodeNotAllowed,
+    TrollingNodeNotAllowed
+}

@@ -1,0 +1,6 @@
+public enum ExecutionOutcome
+{
+    ExecutionCompleteAtNode,
+    ExecutionCompleteNoNode,
+    RequestExecuteSuccessor
+}

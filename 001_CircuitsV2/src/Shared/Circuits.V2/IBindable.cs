@@ -1,0 +1,7 @@
+using System;
+
+public interface IBindable
+{
+    Guid Id { get; }
+    void Bind(NodeStore store);
+}

@@ -1,0 +1,5 @@
+public interface INodeHandler
+{
+    bool IsReady { get; }
+    void Visit(EdgeLabel label);
+}

@@ -1,0 +1,1 @@
+public delegate Option<Payload5> NodeBuilder(NodeContext context, ref SearchCriteria criteria);

@@ -1,0 +1,195 @@
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+public static partial class ProtoReflection6 {
+
+  #region Descriptor
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+  #endregion
+}
+
+#region Messages
+public sealed partial class DataPacket3 : pb::IMessage<DataPacket3>
+{
+  private static readonly pb::MessageParser<DataPacket3> _parser = new pb::MessageParser<DataPacket3>(() => new DataPacket3());
+
+  /// <summary>Field number for the "Detail" field.</summary>
+  public const int DetailFieldNumber = 5;
+  private DataBlob detail_;
+
+  /// <summary>Field number for the "Timestamp" field.</summary>
+  public const int TimestampFieldNumber = 2;
+  private long timestamp_;
+
+  /// <summary>Field number for the "Count" field.</summary>
+  public const int CountFieldNumber = 3;
+  private int count_;
+
+  /// <summary>Field number for the "IsActive" field.</summary>
+  public const int IsActiveFieldNumber = 4;
+  private bool isActive_;
+
+  /// <summary>Field number for the "Payload" field.</summary>
+  public const int PayloadFieldNumber = 1;
+  private pb::ByteString payload_ = pb::ByteString.Empty;
+
+  public static pb::MessageParser<DataPacket3> Parser { get { return _parser; } }
+
+  public static pbr::MessageDescriptor Descriptor {
+    get { return ProtoReflection6.Descriptor.MessageTypes[0]; }
+  }
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  public DataPacket3 Clone()
+  {
+    var d = new DataPacket3();
+    d.detail_ = detail_ != null ? detail_.Clone() : null;
+    d.timestamp_ = timestamp_;
+    d.count_ = count_;
+    d.isActive_ = isActive_;
+    d.payload_ = payload_;
+    return d;
+  }
+
+  public DataBlob Detail
+  {
+    get { return detail_; }
+    set { detail_ = value; }
+  }
+
+  public long Timestamp
+  {
+    get { return timestamp_; }
+    set { timestamp_ = value; }
+  }
+
+  public int Count
+  {
+    get { return count_; }
+    set { count_ = value; }
+  }
+
+  public bool IsActive
+  {
+    get { return isActive_; }
+    set { isActive_ = value; }
+  }
+
+  public pb::ByteString Payload
+  {
+    get { return payload_; }
+    set { payload_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+  }
+
+  public override bool Equals(object a) { return Equals(a as DataPacket3); }
+  public bool Equals(DataPacket3 a)
+  {
+    if (ReferenceEquals(a, null))
+      return false;
+    if (ReferenceEquals(a, this))
+      return true;
+    if (!object.Equals(Detail, a.Detail)) return false;
+    if (Timestamp != a.Timestamp) return false;
+    if (Count != a.Count) return false;
+    if (IsActive != a.IsActive) return false;
+    if (Payload != a.Payload) return false;
+    return true;
+  }
+
+  public override int GetHashCode()
+  {
+    int c = 1;
+    if (detail_ != null) c ^= Detail.GetHashCode();
+    if (Timestamp != 0L) c ^= Timestamp.GetHashCode();
+    if (Count != 0) c ^= Count.GetHashCode();
+    if (IsActive != false) c ^= IsActive.GetHashCode();
+    if (Payload.Length != 0) c ^= Payload.GetHashCode();
+    return c;
+  }
+
+  public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+  public void WriteTo(pb::CodedOutputStream x)
+  {
+    if (Payload.Length != 0) {
+      x.WriteRawTag(10);
+      x.WriteBytes(Payload);
+    }
+    if (Timestamp != 0L) {
+      x.WriteRawTag(16);
+      x.WriteInt64(Timestamp);
+    }
+    if (Count != 0) {
+      x.WriteRawTag(24);
+      x.WriteInt32(Count);
+    }
+    if (IsActive != false) {
+      x.WriteRawTag(32);
+      x.WriteBool(IsActive);
+    }
+    if (detail_ != null) {
+      x.WriteRawTag(42);
+      x.WriteMessage(Detail);
+    }
+  }
+
+  public int CalculateSize()
+  {
+    var x = 0;
+    if (Payload.Length != 0) x += 1 + pb::CodedOutputStream.ComputeBytesSize(Payload);
+    if (Timestamp != 0L) x += 1 + pb::CodedOutputStream.ComputeInt64Size(Timestamp);
+    if (Count != 0) x += 1 + pb::CodedOutputStream.ComputeInt32Size(Count);
+    if (IsActive != false) x += 1 + 1;
+    if (detail_ != null) x += 1 + pb::CodedOutputStream.ComputeMessageSize(Detail);
+    return x;
+  }
+
+  public void MergeFrom(DataPacket3 a)
+  {
+    if (a == null)
+      return;
+    if (a.detail_ != null) {
+      if (detail_ == null)
+        detail_ = new DataBlob();
+      Detail.MergeFrom(a.Detail);
+    }
+    if (a.Timestamp != 0L) Timestamp = a.Timestamp;
+    if (a.Count != 0) Count = a.Count;
+    if (a.IsActive != false) IsActive = a.IsActive;
+    if (a.Payload.Length != 0) Payload = a.Payload;
+  }
+
+  public void MergeFrom(pb::CodedInputStream x)
+  {
+    uint tag;
+    while ((tag = x.ReadTag()) != 0) {
+      switch (tag) {
+        case 10:
+          Payload = x.ReadBytes();
+          break;
+        case 16:
+          Timestamp = x.ReadInt64();
+          break;
+        case 24:
+          Count = x.ReadInt32();
+          break;
+        case 32:
+          IsActive = x.ReadBool();
+          break;
+        case 42:
+          if (detail_ == null)
+            detail_ = new DataBlob();
+          x.ReadMessage(detail_);
+          break;
+        default:
+          x.SkipLastField();
+          break;
+      }
+    }
+  }
+}
+#endregion

@@ -1,0 +1,18 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+public static class ProtoFileRegistry {
+
+    private static pbr::FileDescriptor descriptor;
+
+    public static pbr::FileDescriptor Descriptor { get { return descriptor; } }
+
+    static ProtoFileRegistry() {
+    }
+}
+
+#endregion Designer generated code
