@@ -15,7 +15,7 @@ public sealed partial class ProfileMessage3 : pb::IMessage<ProfileMessage3> {
   private string title_;
   private global::LabelMessage owner_;
   private global::FlagMessage6 primaryContact_;
-  private global::FlagRecord status_;
+  private global::FlagMessage6 status_;
   private global::FlagMessage6 secondaryContact_;
   private global::FlagMessage6 billingContact_;
   private global::FlagMessage6 shippingContact_;
@@ -112,7 +112,7 @@ public sealed partial class ProfileMessage3 : pb::IMessage<ProfileMessage3> {
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public global::FlagRecord Status {
+  public global::FlagMessage6 Status {
     get { return status_; }
     set {
       status_ = value;
@@ -636,7 +636,7 @@ public sealed partial class ProfileMessage3 : pb::IMessage<ProfileMessage3> {
     }
     if (other.status_ != null) {
       if (status_ == null) {
-        Status = new global::FlagRecord();
+        Status = new global::FlagMessage6();
       }
       Status.MergeFrom(other.Status);
     }
@@ -809,7 +809,7 @@ public sealed partial class ProfileMessage3 : pb::IMessage<ProfileMessage3> {
         }
         case 66: {
           if (status_ == null) {
-            Status = new global::FlagRecord();
+            Status = new global::FlagMessage6();
           }
           input.ReadMessage(Status);
           break;

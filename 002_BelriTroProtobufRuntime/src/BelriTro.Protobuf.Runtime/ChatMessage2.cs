@@ -120,17 +120,17 @@ public sealed class ChatMessage2 : IMessage<ChatMessage2>, IMessage, IEquatable<
 	{
 		if (primary_ != null)
 		{
-			output.WriteRawByte(10);
+			output.WriteRawTag(10);
 			output.WriteMessage(Primary);
 		}
 		if (secondary_ != null)
 		{
-			output.WriteRawByte(18);
+			output.WriteRawTag(18);
 			output.WriteMessage(Secondary);
 		}
 		if (Body.Length != 0)
 		{
-			output.WriteRawByte(26);
+			output.WriteRawTag(26);
 			output.WriteString(Body);
 		}
 	}

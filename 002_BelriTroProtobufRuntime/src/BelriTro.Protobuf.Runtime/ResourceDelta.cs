@@ -121,17 +121,17 @@ public sealed class ResourceDelta : IMessage<ResourceDelta>, IMessage, IEquatabl
 	{
 		if (primary_ != null)
 		{
-			output.WriteRawByte(10);
+			output.WriteRawTag(10);
 			output.WriteMessage(Primary);
 		}
 		if (secondary_ != null)
 		{
-			output.WriteRawByte(18);
+			output.WriteRawTag(18);
 			output.WriteMessage(Secondary);
 		}
 		if (IsFlagged)
 		{
-			output.WriteRawByte(24);
+			output.WriteRawTag(24);
 			output.WriteBool(IsFlagged);
 		}
 	}

@@ -144,22 +144,22 @@ public sealed class ResourceUpdate : IMessage<ResourceUpdate>, IMessage, IEquata
 	{
 		if (primary_ != null)
 		{
-			output.WriteRawByte(10);
+			output.WriteRawTag(10);
 			output.WriteMessage(Primary);
 		}
 		if (secondary_ != null)
 		{
-			output.WriteRawByte(18);
+			output.WriteRawTag(18);
 			output.WriteMessage(Secondary);
 		}
 		if (IsForced)
 		{
-			output.WriteRawByte(24);
+			output.WriteRawTag(24);
 			output.WriteBool(IsForced);
 		}
 		if (IsCached)
 		{
-			output.WriteRawByte(32);
+			output.WriteRawTag(32);
 			output.WriteBool(IsCached);
 		}
 	}

@@ -1,0 +1,71 @@
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+public sealed partial class NotesInfo : pb::IMessage<NotesInfo>, global::System.IEquatable<NotesInfo>, pb::IDeepCloneable<NotesInfo> {
+  private static readonly pb::MessageParser<NotesInfo> _parser = new pb::MessageParser<NotesInfo>(() => new NotesInfo());
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pb::MessageParser<NotesInfo> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::ProtoFileReflection3.Descriptor.MessageTypes[6]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public NotesInfo Clone() {
+    return new NotesInfo();
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override bool Equals(object other) {
+    return Equals(other as NotesInfo);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public bool Equals(NotesInfo other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    return true;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override int GetHashCode() {
+    return 1;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void WriteTo(pb::CodedOutputStream output) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public int CalculateSize() {
+    return 0;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(NotesInfo other) {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public void MergeFrom(pb::CodedInputStream input) {
+    while (input.ReadTag() != 0) {
+      input.SkipLastField();
+    }
+  }
+}
+
+#endregion Designer generated code

@@ -1,0 +1,13 @@
+#region Designer generated code
+
+using pbr = global::Google.Protobuf.Reflection;
+
+public static class RecordsReflection {
+  private static pbr::FileDescriptor descriptor;
+
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+}
+
+#endregion Designer generated code
