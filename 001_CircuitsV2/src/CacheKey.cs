@@ -17,16 +17,16 @@ public readonly struct CacheKey
 
 	public static Descriptor CreateCacheKeyHandle(in Guid firstId, in Guid secondId, int version)
 	{
-		return null;
+		return Describe(DescriptorKind.CacheKey, new CacheKey(firstId, secondId, version));
 	}
 
 	public static BindResult<Payload4, CacheKey> ResolveCacheKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, CacheKey>);
+		return new BindResult<Payload4, CacheKey>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindCacheKeyScope<TRoot>(TRoot root, in CacheKey key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

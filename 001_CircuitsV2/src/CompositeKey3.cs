@@ -29,16 +29,16 @@ public readonly struct CompositeKey3
 
 	public static Descriptor CreateCompositeKeyHandle(in Guid firstId, in Guid secondId, int major, int minor, in Guid thirdId, int revision, int build)
 	{
-		return null;
+		return Describe(DescriptorKind.CompositeKey3, new CompositeKey3(firstId, secondId, major, minor, thirdId, revision, build));
 	}
 
 	public static BindResult<Payload4, CompositeKey3> ResolveCompositeKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, CompositeKey3>);
+		return new BindResult<Payload4, CompositeKey3>(descriptor);
 	}
 
 	public static LoadResult<CircuitKey, BaseNodeType> BindCompositeKeyScope<TRoot>(TRoot root, in CompositeKey3 key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<CircuitKey, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

@@ -17,16 +17,16 @@ public readonly struct EnabledKey
 
 	public static Descriptor CreateEnabledKeyHandle(in Guid firstId, in Guid secondId, in bool isEnabled)
 	{
-		return null;
+		return Describe(DescriptorKind.EnabledKey, new EnabledKey(firstId, secondId, isEnabled));
 	}
 
 	public static BindResult<Payload4, EnabledKey> ResolveEnabledKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, EnabledKey>);
+		return new BindResult<Payload4, EnabledKey>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindEnabledKeyScope<TRoot>(TRoot root, in EnabledKey key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

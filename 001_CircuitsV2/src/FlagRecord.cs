@@ -17,16 +17,16 @@ public readonly struct FlagRecord
 
 	public static Descriptor CreateFlagRecordHandle(in Guid firstId, in Guid secondId, bool isActive)
 	{
-		return null;
+		return Describe(DescriptorKind.FlagRecord, new FlagRecord(firstId, secondId, isActive));
 	}
 
 	public static BindResult<Payload4, FlagRecord> ResolveFlagRecordResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, FlagRecord>);
+		return new BindResult<Payload4, FlagRecord>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindFlagRecordScope<TRoot>(TRoot root, in FlagRecord key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

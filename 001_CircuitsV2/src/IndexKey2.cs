@@ -17,16 +17,16 @@ public readonly struct IndexKey2
 
 	public static Descriptor CreateIndexKeyHandle(in Guid firstId, in Guid secondId, int position)
 	{
-		return null;
+		return Describe(DescriptorKind.IndexKey2, new IndexKey2(firstId, secondId, position));
 	}
 
 	public static BindResult<Payload4, IndexKey2> ResolveIndexKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, IndexKey2>);
+		return new BindResult<Payload4, IndexKey2>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindIndexKeyScope<TRoot>(TRoot root, in IndexKey2 key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

@@ -17,16 +17,16 @@ public readonly struct LabelKey
 
 	public static Descriptor CreateLabelKeyHandle(in Guid firstId, in Guid secondId, string label)
 	{
-		return null;
+		return Describe(DescriptorKind.LabelKey, new LabelKey(firstId, secondId, label));
 	}
 
 	public static BindResult<Payload4, LabelKey> ResolveLabelKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, LabelKey>);
+		return new BindResult<Payload4, LabelKey>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindLabelKeyScope<TRoot>(TRoot root, in LabelKey key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

@@ -17,16 +17,16 @@ public readonly struct NamedKey3
 
 	public static Descriptor CreateNamedKeyHandle(in Guid firstId, in Guid secondId, string name)
 	{
-		return null;
+		return Describe(DescriptorKind.NamedKey3, new NamedKey3(firstId, secondId, name));
 	}
 
 	public static BindResult<Payload4, NamedKey3> ResolveNamedKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, NamedKey3>);
+		return new BindResult<Payload4, NamedKey3>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindNamedKeyScope<TRoot>(TRoot root, in NamedKey3 key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

@@ -15,16 +15,16 @@ public readonly struct ProviderRef
 
 	public static Descriptor CreateProviderRefHandle(in Guid ownerId, ExportRequest provider)
 	{
-		return null;
+		return Describe(DescriptorKind.ProviderRef, new ProviderRef(ownerId, provider));
 	}
 
 	public static BindResult<Payload4, ProviderRef> ResolveProviderRefResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, ProviderRef>);
+		return new BindResult<Payload4, ProviderRef>(descriptor);
 	}
 
 	public static LoadResult<IEnumerable<ApiClientBase>, BaseNodeType> BindProviderRefScope<TRoot>(TRoot root, in ProviderRef key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<IEnumerable<ApiClientBase>, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

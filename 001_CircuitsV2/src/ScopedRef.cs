@@ -14,16 +14,16 @@ public readonly struct ScopedRef
 
 	public static Descriptor CreateScopedRefHandle(in Guid id, in Grid provider)
 	{
-		return null;
+		return Describe(DescriptorKind.ScopedRef, new ScopedRef(id, provider));
 	}
 
 	public static BindResult<Payload4, ScopedRef> ResolveScopedRefResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, ScopedRef>);
+		return new BindResult<Payload4, ScopedRef>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindScopedRefScope<TRoot>(TRoot root, in ScopedRef key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

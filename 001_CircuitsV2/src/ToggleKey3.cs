@@ -17,16 +17,16 @@ public readonly struct ToggleKey3
 
 	public static Descriptor CreateToggleKeyHandle(in Guid firstId, in Guid secondId, bool isToggled)
 	{
-		return null;
+		return Describe(DescriptorKind.ToggleKey3, new ToggleKey3(firstId, secondId, isToggled));
 	}
 
 	public static BindResult<Payload4, ToggleKey3> ResolveToggleKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, ToggleKey3>);
+		return new BindResult<Payload4, ToggleKey3>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindToggleKeyScope<TRoot>(TRoot root, in ToggleKey3 key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

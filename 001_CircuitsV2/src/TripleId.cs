@@ -17,16 +17,16 @@ public readonly struct TripleId
 
 	public static Descriptor CreateTripleIdHandle(in Guid firstId, in Guid secondId, Guid thirdId)
 	{
-		return null;
+		return Describe(DescriptorKind.TripleId, new TripleId(firstId, secondId, thirdId));
 	}
 
 	public static BindResult<Payload4, TripleId> ResolveTripleIdResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, TripleId>);
+		return new BindResult<Payload4, TripleId>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindTripleIdScope<TRoot>(TRoot root, in TripleId key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

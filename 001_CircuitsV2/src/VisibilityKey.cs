@@ -17,16 +17,16 @@ public readonly struct VisibilityKey
 
 	public static Descriptor CreateVisibilityKeyHandle(in Guid firstId, in Guid secondId, bool isVisible)
 	{
-		return null;
+		return Describe(DescriptorKind.VisibilityKey, new VisibilityKey(firstId, secondId, isVisible));
 	}
 
 	public static BindResult<Payload4, VisibilityKey> ResolveVisibilityKeyResult(Descriptor descriptor)
 	{
-		return default(BindResult<Payload4, VisibilityKey>);
+		return new BindResult<Payload4, VisibilityKey>(descriptor);
 	}
 
 	public static LoadResult<Payload5, BaseNodeType> BindVisibilityKeyScope<TRoot>(TRoot root, in VisibilityKey key) where TRoot : IOptionalKey
 	{
-		return default(LoadResult<Payload5, BaseNodeType>);
+		return root.Resolve(key);
 	}
 }

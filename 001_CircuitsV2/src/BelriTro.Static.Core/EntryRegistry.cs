@@ -10,6 +10,13 @@ public sealed class EntryRegistry {
     private readonly RegistrationMap unregistered;
     private readonly GraphNode graph;
 
+    public EntryRegistry() {
+        handlers = new();
+        registrations = new();
+        unregistered = new();
+        graph = new GraphNode(registrations, unregistered);
+    }
+
     public bool TryGetRegistration(in Guid contextId, out BuildScope registration) {
         return registrations.TryGetValue(contextId, out registration);
     }
@@ -18,6 +25,10 @@ public sealed class EntryRegistry {
         in Guid contextId,
         ContainerBase handler
     ) {
+        if (!handlers.ContainsKey(contextId)) {
+            handlers[contextId] = new();
+        }
+
         handlers[contextId].Add(handler);
     }
 
@@ -29,7 +40,7 @@ public sealed class EntryRegistry {
             handlers[contextId] = new();
         }
 
-        handlers[contextId].Add(handler);
+        handlers[contextId].Remove(handler);
     }
 
     public void Register(BuildScope scope) {

@@ -1,3 +1,3 @@
-public static class AsyncStateMachines
+public static partial class AsyncStateMachines
 {
 }

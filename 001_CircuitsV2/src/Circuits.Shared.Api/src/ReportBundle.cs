@@ -14,6 +14,18 @@ public sealed class ReportBundle
 
     #endregion
 
+    #region Constructor
+
+    public ReportBundle(string label, IEnumerable<Columns> sourceRecords)
+    {
+        Label = label;
+        this.sourceRecords = sourceRecords;
+        nodes = new List<RouteNode>();
+        links = new List<Transport>();
+    }
+
+    #endregion
+
     #region Properties
 
     internal void SetLabel(string label) => Label = label;

@@ -17,7 +17,7 @@ public readonly struct CompositeKeyFlag
         TargetId = targetId;
         IsActive = isActive;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, bool isActive) => null;
-    public static BindResult<Payload4, CompositeKeyFlag> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyFlag key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, bool isActive) => Describe(DescriptorKind.CompositeKeyFlag, new CompositeKeyFlag(sourceId, targetId, isActive));
+    public static BindResult<Payload4, CompositeKeyFlag> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyFlag>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyFlag key) where TRoot : IOptionalKey => root.Resolve(key);
 }

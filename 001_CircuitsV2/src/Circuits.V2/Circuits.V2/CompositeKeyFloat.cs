@@ -17,7 +17,7 @@ public readonly struct CompositeKeyFloat
         TargetId = targetId;
         Weight = weight;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, float weight) => null;
-    public static BindResult<Payload4, CompositeKeyFloat> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyFloat key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, float weight) => Describe(DescriptorKind.CompositeKeyFloat, new CompositeKeyFloat(sourceId, targetId, weight));
+    public static BindResult<Payload4, CompositeKeyFloat> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyFloat>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyFloat key) where TRoot : IOptionalKey => root.Resolve(key);
 }

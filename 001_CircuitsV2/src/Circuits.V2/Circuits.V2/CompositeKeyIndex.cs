@@ -17,7 +17,7 @@ public readonly struct CompositeKeyIndex
         TargetId = targetId;
         Index = index;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, int index) => null;
-    public static BindResult<Payload4, CompositeKeyIndex> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyIndex key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, int index) => Describe(DescriptorKind.CompositeKeyIndex, new CompositeKeyIndex(sourceId, targetId, index));
+    public static BindResult<Payload4, CompositeKeyIndex> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyIndex>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyIndex key) where TRoot : IOptionalKey => root.Resolve(key);
 }

@@ -17,7 +17,7 @@ public readonly struct CompositeKeyInt
         TargetId = targetId;
         Rank = rank;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, int rank) => null;
-    public static BindResult<Payload4, CompositeKeyInt> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyInt key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, int rank) => Describe(DescriptorKind.CompositeKeyInt, new CompositeKeyInt(sourceId, targetId, rank));
+    public static BindResult<Payload4, CompositeKeyInt> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyInt>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyInt key) where TRoot : IOptionalKey => root.Resolve(key);
 }

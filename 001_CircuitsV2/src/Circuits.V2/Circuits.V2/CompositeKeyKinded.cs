@@ -17,7 +17,7 @@ public readonly struct CompositeKeyKinded
         TargetId = targetId;
         Kind = kind;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, UpdateMode kind) => null;
-    public static BindResult<Payload4, CompositeKeyKinded> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyKinded key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, UpdateMode kind) => Describe(DescriptorKind.CompositeKeyKinded, new CompositeKeyKinded(sourceId, targetId, kind));
+    public static BindResult<Payload4, CompositeKeyKinded> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyKinded>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyKinded key) where TRoot : IOptionalKey => root.Resolve(key);
 }

@@ -23,7 +23,7 @@ public readonly struct CompositeKeyLabeled
         Revision = revision;
         Title = title;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, int code, int revision, string title) => null;
-    public static BindResult<Payload4, CompositeKeyLabeled> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyLabeled key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, int code, int revision, string title) => Describe(DescriptorKind.CompositeKeyLabeled, new CompositeKeyLabeled(sourceId, targetId, code, revision, title));
+    public static BindResult<Payload4, CompositeKeyLabeled> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyLabeled>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyLabeled key) where TRoot : IOptionalKey => root.Resolve(key);
 }

@@ -20,7 +20,7 @@ public readonly struct CompositeKeyNamed
         Code = code;
         Label = label;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, int code, string label) => null;
-    public static BindResult<Payload4, CompositeKeyNamed> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyNamed key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, int code, string label) => Describe(DescriptorKind.CompositeKeyNamed, new CompositeKeyNamed(sourceId, targetId, code, label));
+    public static BindResult<Payload4, CompositeKeyNamed> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyNamed>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyNamed key) where TRoot : IOptionalKey => root.Resolve(key);
 }

@@ -17,7 +17,7 @@ public readonly struct CompositeKeyOptional
         TargetId = targetId;
         ParentId = parentId;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, in Guid? parentId) => null;
-    public static BindResult<Payload4, CompositeKeyOptional> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyOptional key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, in Guid? parentId) => Describe(DescriptorKind.CompositeKeyOptional, new CompositeKeyOptional(sourceId, targetId, parentId));
+    public static BindResult<Payload4, CompositeKeyOptional> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyOptional>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyOptional key) where TRoot : IOptionalKey => root.Resolve(key);
 }

@@ -20,7 +20,7 @@ public readonly struct CompositeKeyRange
         Start = start;
         End = end;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, int start, int end) => null;
-    public static BindResult<Payload4, CompositeKeyRange> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyRange key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, int start, int end) => Describe(DescriptorKind.CompositeKeyRange, new CompositeKeyRange(sourceId, targetId, start, end));
+    public static BindResult<Payload4, CompositeKeyRange> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyRange>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyRange key) where TRoot : IOptionalKey => root.Resolve(key);
 }

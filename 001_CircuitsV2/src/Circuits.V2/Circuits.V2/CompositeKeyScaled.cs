@@ -17,7 +17,7 @@ public readonly struct CompositeKeyScaled
         TargetId = targetId;
         Scale = scale;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, float scale) => null;
-    public static BindResult<Payload4, CompositeKeyScaled> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyScaled key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, float scale) => Describe(DescriptorKind.CompositeKeyScaled, new CompositeKeyScaled(sourceId, targetId, scale));
+    public static BindResult<Payload4, CompositeKeyScaled> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeyScaled>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeyScaled key) where TRoot : IOptionalKey => root.Resolve(key);
 }

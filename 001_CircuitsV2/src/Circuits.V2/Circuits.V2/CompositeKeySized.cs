@@ -20,7 +20,7 @@ public readonly struct CompositeKeySized
         Width = width;
         Height = height;
     }
-    public static Descriptor Create(in Guid sourceId, in Guid targetId, int width, int height) => null;
-    public static BindResult<Payload4, CompositeKeySized> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeySized key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid sourceId, in Guid targetId, int width, int height) => Describe(DescriptorKind.CompositeKeySized, new CompositeKeySized(sourceId, targetId, width, height));
+    public static BindResult<Payload4, CompositeKeySized> Resolve(Descriptor descriptor) => new BindResult<Payload4, CompositeKeySized>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in CompositeKeySized key) where TRoot : IOptionalKey => root.Resolve(key);
 }

@@ -14,7 +14,7 @@ public readonly struct OwnerKeyInt
         OwnerId = ownerId;
         Slot = slot;
     }
-    public static Descriptor Create(in Guid ownerId, in int slot) => null;
-    public static BindResult<Payload4, OwnerKeyInt> Resolve(Descriptor descriptor) => default;
-    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in OwnerKeyInt key) where TRoot : IOptionalKey => default;
+    public static Descriptor Create(in Guid ownerId, in int slot) => Describe(DescriptorKind.OwnerKeyInt, new OwnerKeyInt(ownerId, slot));
+    public static BindResult<Payload4, OwnerKeyInt> Resolve(Descriptor descriptor) => new BindResult<Payload4, OwnerKeyInt>(descriptor);
+    public static LoadResult<Payload5, BaseNodeType> Bind<TRoot>(TRoot root, in OwnerKeyInt key) where TRoot : IOptionalKey => root.Resolve(key);
 }

@@ -24,6 +24,8 @@ public struct RowBuffer
     public DynamicValue Slot7;
     public DynamicValue Slot8;
 
+    internal readonly DynamicValue[] fields => new[] { Slot1, Slot2, Slot3, Slot4, Slot5, Slot6, Slot7, Slot8 };
+
     private RowBuffer(in DynamicValue slot1, in DynamicValue slot2, in DynamicValue slot3, in DynamicValue slot4, in DynamicValue slot5, in DynamicValue slot6, in DynamicValue slot7, in DynamicValue slot8)
     {
         this.Slot1  = slot1;

@@ -1,0 +1,5 @@
+using System;
+
+public static class DBIKOHJCBGO {
+    public static Guid OEFEPENMAAG;
+}

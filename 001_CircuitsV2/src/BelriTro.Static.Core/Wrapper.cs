@@ -1,0 +1,3 @@
+public struct Wrapper<T>
+{
+}

@@ -1,0 +1,1 @@
+public sealed record Descriptor(DescriptorKind Kind, object Key);

@@ -1,0 +1,3 @@
+public readonly struct Payload4
+{
+}

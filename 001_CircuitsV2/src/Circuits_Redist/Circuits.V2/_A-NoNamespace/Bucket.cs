@@ -1,0 +1,6 @@
+public struct Bucket
+{
+    public float x;
+    public float y;
+    public float z;
+}

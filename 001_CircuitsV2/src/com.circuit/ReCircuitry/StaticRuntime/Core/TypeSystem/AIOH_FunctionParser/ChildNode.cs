@@ -1,0 +1,4 @@
+public sealed class ChildNode
+{
+    public RoomGroup FDDKNINKIHM;
+}

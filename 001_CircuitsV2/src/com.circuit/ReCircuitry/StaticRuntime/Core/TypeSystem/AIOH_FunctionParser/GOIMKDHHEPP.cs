@@ -1,0 +1,4 @@
+public enum GOIMKDHHEPP
+{
+    AIDOANIKANF = 0
+}
