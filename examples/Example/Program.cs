@@ -16,3 +16,14 @@ Console.WriteLine($"ItemBatch6: name {batchBack.Name}, payload {batchBack.Payloa
 var chat = new ChatMessage2 { Body = "hello", Primary = new DataBlob() };
 var chatBack = ChatMessage2.ChatMessageParser.ParseFrom(chat.ToByteArray());
 Console.WriteLine($"ChatMessage2: body {chatBack.Body}, primary present {chatBack.Primary != null}");
+
+Descriptor descriptor = SingleGuidKey.Create(Guid.NewGuid());
+BindResult<Payload4, SingleGuidKey> wrapped = SingleGuidKey.Wrap(descriptor);
+var root = new Root { Key = new SessionHandle() };
+root.Key.Value.Nodes[descriptor] = new LampNode();
+LoadResult<Payload5, BaseNodeType> found = SingleGuidKey.Resolve(root, wrapped.Value);
+Console.WriteLine($"{descriptor.Kind} {wrapped.Value.Key}: wrapped back {wrapped.IsSuccess}, resolved to {found.Value.TypeName}");
+
+class Root : IOptionalKey { public SessionHandle? Key { get; set; } }
+
+class LampNode : BaseNodeType { public override string TypeName => "Lamp"; }
