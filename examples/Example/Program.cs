@@ -16,3 +16,8 @@ Console.WriteLine($"ItemBatch6: name {batchBack.Name}, payload {batchBack.Payloa
 var chat = new ChatMessage2 { Body = "hello", Primary = new DataBlob() };
 var chatBack = ChatMessage2.ChatMessageParser.ParseFrom(chat.ToByteArray());
 Console.WriteLine($"ChatMessage2: body {chatBack.Body}, primary present {chatBack.Primary != null}");
+
+var position = DynamicValue.FromVector(new Bucket { x = 1, y = 2.5f, z = -3 });
+var parsed = DynamicValue.Parse(" 1_2.5_-3 ", NodeKey.Vector);
+Console.WriteLine($"DynamicValue: {position.ReadName(NodeKey.Vector, null)} equals parsed {parsed.ReadName(NodeKey.Vector, null)}: {position == parsed}");
+Console.WriteLine($"DynamicValue: int 7 equals float 7: {DynamicValue.FromInt(7) == DynamicValue.FromFloat(7)}, \"abc\" is an int: {DynamicValue.TryParse("abc", NodeKey.Int, out _)}");

@@ -1,3 +1,5 @@
 public class ConverterValue
 {
+    public byte[] Bytes;
+    public object Reference;
 }

@@ -1,3 +1,5 @@
 public struct Cursor2
 {
+    public string Text;
+    public object Reference;
 }

@@ -1,3 +1,4 @@
 public struct ReadOptions
 {
+    public string Text;
 }
