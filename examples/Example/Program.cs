@@ -24,6 +24,11 @@ root.Key.Value.Nodes[descriptor] = new LampNode();
 LoadResult<Payload5, BaseNodeType> found = SingleGuidKey.Resolve(root, wrapped.Value);
 Console.WriteLine($"{descriptor.Kind} {wrapped.Value.Key}: wrapped back {wrapped.IsSuccess}, resolved to {found.Value.TypeName}");
 
+var position = DynamicValue.FromVector(new Bucket { x = 1, y = 2.5f, z = -3 });
+var parsed = DynamicValue.Parse(" 1_2.5_-3 ", NodeKey.Vector);
+Console.WriteLine($"DynamicValue: {position.ReadName(NodeKey.Vector, null)} equals parsed {parsed.ReadName(NodeKey.Vector, null)}: {position == parsed}");
+Console.WriteLine($"DynamicValue: int 7 equals float 7: {DynamicValue.FromInt(7) == DynamicValue.FromFloat(7)}, \"abc\" is an int: {DynamicValue.TryParse("abc", NodeKey.Int, out _)}");
+
 class Root : IOptionalKey { public SessionHandle? Key { get; set; } }
 
 class LampNode : BaseNodeType { public override string TypeName => "Lamp"; }
