@@ -1,3 +1,6 @@
+using System;
+
 public class CatalogLoader
 {
+	public Guid Id { get; } = Guid.NewGuid();
 }

@@ -1,3 +1,9 @@
 public class GraphSession
 {
+	public IItemCollection Collection { get; private set; }
+
+	public void Visit(IItemCollection collection)
+	{
+		Collection = collection;
+	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 public class PageSequenceSource : IItemCollection, IVisitable
 {
@@ -7,9 +8,14 @@ public class PageSequenceSource : IItemCollection, IVisitable
 
 	private CatalogLoader loader;
 
+	public PageSequenceSource()
+	{
+		products = new Dictionary<Guid, StoreProduct>();
+	}
+
 	public IEnumerable<StoreProduct> Items
 	{
-		get { return null; }
+		get { return products.Values; }
 	}
 
 	private ResourceHub Index
@@ -19,28 +25,36 @@ public class PageSequenceSource : IItemCollection, IVisitable
 
 	public StoreProduct GetById(Guid id)
 	{
-		return null;
+		return products.TryGetValue(id, out StoreProduct product) ? product : null;
 	}
 
 	public static PageSequenceSource FromRecords(IEnumerable<Page> records)
 	{
-		return null;
+		PageSequenceSource source = new PageSequenceSource();
+		foreach (Page record in records)
+		{
+			source.Add(StoreProduct.FromRecord(record));
+		}
+		return source;
 	}
 
 	public void Accept(GraphSession session)
 	{
+		session.Visit(this);
 	}
 
 	public IEnumerable<Page> ExportRecords()
 	{
-		return null;
+		return products.Values.Select(product => product.ToRecord()).ToList();
 	}
 
 	public void Add(StoreProduct product)
 	{
+		products.Add(product.ExternalId, product);
 	}
 
 	public void RemoveById(Guid id)
 	{
+		products.Remove(id);
 	}
 }

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 
 public class PlayerWorldView
 {
 	public const string DisplayName = "Player World UI";
 
 	public readonly Guid InstanceId;
+
+	private static readonly Dictionary<Guid, PlayerWorldView> views = new Dictionary<Guid, PlayerWorldView>();
 
 	private RenderSettings defaultSettings;
 
@@ -38,23 +41,46 @@ public class PlayerWorldView
 
 	public bool IsVisible { get; internal set; }
 
+	private PlayerWorldView(Guid id)
+	{
+		InstanceId = id;
+	}
+
 	public RenderSettings ResolveSettings(bool useDefaults)
 	{
-		return null;
+		return useDefaults ? defaultSettings : activeSettings;
 	}
 
 	internal static PlayerWorldView FindById(Guid id)
 	{
-		return null;
+		return views.TryGetValue(id, out PlayerWorldView view) ? view : null;
 	}
 
 	internal UiLayer BuildUiLayer()
 	{
-		return null;
+		return new UiLayer
+		{
+			Caption = Caption,
+			IsVisible = IsVisible,
+			DefaultState = defaultSettings.GetViewState(),
+			ActiveState = activeSettings.GetViewState(),
+			RootWidget = rootWidget,
+			Config = activeConfig
+		};
 	}
 
 	internal static PlayerWorldView CreateFor(UiLayer layer, Guid id)
 	{
-		return null;
+		PlayerWorldView view = new PlayerWorldView(id)
+		{
+			Caption = layer.Caption,
+			IsVisible = layer.IsVisible,
+			defaultSettings = RenderSettings.CreateFrom(layer.DefaultState, RenderSettings.EnabledByDefault),
+			activeSettings = RenderSettings.CreateFrom(layer.ActiveState, RenderSettings.EnabledByDefault),
+			rootWidget = layer.RootWidget,
+			activeConfig = layer.Config
+		};
+		views[id] = view;
+		return view;
 	}
 }

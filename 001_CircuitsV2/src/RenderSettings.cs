@@ -30,34 +30,46 @@ public class RenderSettings
 
 	public int Capacity
 	{
-		get { return 0; }
+		get { return enabled ? LargeLimit : SmallLimit; }
 	}
 
 	public bool IsLoaded
 	{
-		get { return false; }
-		internal set { }
+		get { return loaded; }
+		internal set { if (loaded != value) { loaded = value; OnChanged?.Invoke(); } }
 	}
 
 	public int Timeout
 	{
-		get { return 0; }
-		internal set { }
+		get { return timeout; }
+		internal set
+		{
+			value = Math.Clamp(value, MinValue, MaxValue);
+			if (timeout != value) { timeout = value; OnChanged?.Invoke(); }
+		}
 	}
 
 	public int Retries
 	{
-		get { return 0; }
-		internal set { }
+		get { return retries; }
+		internal set { if (retries != value) { retries = value; OnChanged?.Invoke(); } }
 	}
 
 	internal static RenderSettings CreateFrom(ViewState state, bool enabled)
 	{
-		return null;
+		return new RenderSettings
+		{
+			enabled = enabled,
+			Timeout = state.Timeout,
+			Retries = state.Retries,
+			IsLoaded = state.IsLoaded,
+			IsActive = state.IsActive,
+			Priority = state.Priority
+		};
 	}
 
 	internal ViewState GetViewState()
 	{
-		return null;
+		return new ViewState { Timeout = timeout, Retries = retries, IsLoaded = loaded, IsActive = IsActive, Priority = Priority };
 	}
 }

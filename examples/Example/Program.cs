@@ -16,3 +16,15 @@ Console.WriteLine($"ItemBatch6: name {batchBack.Name}, payload {batchBack.Payloa
 var chat = new ChatMessage2 { Body = "hello", Primary = new DataBlob() };
 var chatBack = ChatMessage2.ChatMessageParser.ParseFrom(chat.ToByteArray());
 Console.WriteLine($"ChatMessage2: body {chatBack.Body}, primary present {chatBack.Primary != null}");
+
+var catalog = PageSequenceSource.FromRecords(new[]
+{
+    new Page { Code = "gems", Name = "Gem pack", ExternalId = Guid.NewGuid(), Kind = StoreProduct.ProductKind.Currency, Quantity = 50 },
+    new Page { Code = "key", Name = "Gold key", ExternalId = Guid.NewGuid(), Kind = StoreProduct.ProductKind.Key, Quantity = 1 },
+});
+var potion = StoreProduct.FromRecord(new Page { Code = "potion", Name = "Potion", ExternalId = Guid.NewGuid(), Kind = StoreProduct.ProductKind.Consumable, Quantity = 3 });
+catalog.Add(potion);
+Console.WriteLine($"Catalog: got {catalog.GetById(potion.ExternalId).Name} x{potion.Quantity}");
+catalog.RemoveById(potion.ExternalId);
+foreach (var record in catalog.ExportRecords())
+    Console.WriteLine($"Catalog record: {record.Code} ({record.Kind}) {record.Name} x{record.Quantity}");
