@@ -29,6 +29,18 @@ var parsed = DynamicValue.Parse(" 1_2.5_-3 ", NodeKey.Vector);
 Console.WriteLine($"DynamicValue: {position.ReadName(NodeKey.Vector, null)} equals parsed {parsed.ReadName(NodeKey.Vector, null)}: {position == parsed}");
 Console.WriteLine($"DynamicValue: int 7 equals float 7: {DynamicValue.FromInt(7) == DynamicValue.FromFloat(7)}, \"abc\" is an int: {DynamicValue.TryParse("abc", NodeKey.Int, out _)}");
 
+var catalog = PageSequenceSource.FromRecords(new[]
+{
+    new Page { Code = "gems", Name = "Gem pack", ExternalId = Guid.NewGuid(), Kind = StoreProduct.ProductKind.Currency, Quantity = 50 },
+    new Page { Code = "key", Name = "Gold key", ExternalId = Guid.NewGuid(), Kind = StoreProduct.ProductKind.Key, Quantity = 1 },
+});
+var potion = StoreProduct.FromRecord(new Page { Code = "potion", Name = "Potion", ExternalId = Guid.NewGuid(), Kind = StoreProduct.ProductKind.Consumable, Quantity = 3 });
+catalog.Add(potion);
+Console.WriteLine($"Catalog: got {catalog.GetById(potion.ExternalId).Name} x{potion.Quantity}");
+catalog.RemoveById(potion.ExternalId);
+foreach (var record in catalog.ExportRecords())
+    Console.WriteLine($"Catalog record: {record.Code} ({record.Kind}) {record.Name} x{record.Quantity}");
+
 class Root : IOptionalKey { public SessionHandle? Key { get; set; } }
 
 class LampNode : BaseNodeType { public override string TypeName => "Lamp"; }
