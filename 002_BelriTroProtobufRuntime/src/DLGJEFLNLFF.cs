@@ -313,7 +313,7 @@ public sealed partial class MessageWithOrdinal : pb::IMessage<MessageWithOrdinal
   public static pb::MessageParser<MessageWithOrdinal> Parser { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return PopPromptReflection.Descriptor.MessageTypes[3]; }
+    get { return PopPromptReflection.Descriptor.MessageTypes[0]; }
   }
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor pb::IMessage.Descriptor {

@@ -8,6 +8,19 @@ public static class DeviceStatusReflection
   public static pbr::FileDescriptor Descriptor {
     get { return descriptor; }
   }
+
+  static DeviceStatusReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChNkZXZpY2Vfc3RhdHVzLnByb3RvIjwKDERldmljZVN0YXR1cxINCgVjb3Vu",
+          "dBgBIAEoBRINCgVyYXRpbxgCIAEoAhIOCgZhY3RpdmUYAyABKAhiBnByb3Rv",
+          "Mw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::DeviceStatus), global::DeviceStatus.Parser, new[]{ "Count", "Ratio", "Active" }, null, null, null, null)
+        }));
+  }
 }
 
 #region Messages
@@ -19,7 +32,7 @@ public sealed class DeviceStatus : pb::IMessage<DeviceStatus>
   public static pb::MessageParser<DeviceStatus> Parser { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DeviceStatusReflection.Descriptor.MessageTypes[11]; }
+    get { return global::DeviceStatusReflection.Descriptor.MessageTypes[0]; }
   }
 
   pbr::MessageDescriptor pb::IMessage.Descriptor {

@@ -44,7 +44,7 @@ public sealed partial class ProfileMessage3 : pb::IMessage<ProfileMessage3> {
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::JDMBOFMEDCFReflection.Descriptor.MessageTypes[87]; }
+    get { return global::JDMBOFMEDCFReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]

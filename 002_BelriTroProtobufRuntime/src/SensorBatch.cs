@@ -9,6 +9,22 @@ public static class SensorBatchReflection
   public static pbr::FileDescriptor Descriptor {
     get { return descriptor; }
   }
+
+  static SensorBatchReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChJzZW5zb3JfYmF0Y2gucHJvdG8inQEKC1NlbnNvckJhdGNoEhAKCHNlcXVl",
+          "bmNlGAEgASgFEhEKCXRpbWVzdGFtcBgCIAEoBRINCgVsZXZlbBgDIAEoBRIa",
+          "CgRraW5kGAogASgLMgwuUmVhZGluZ0tpbmQSDwoHc2FtcGxlcxgLIAMoAhIP",
+          "CgdwYXlsb2FkGAwgASgMEg0KBXNjYWxlGA0gASgCEg0KBWNvZGVzGA4gAygF",
+          "Ig0KC1JlYWRpbmdLaW5kYgZwcm90bzM="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::SensorBatch), global::SensorBatch.Parser, new[]{ "Sequence", "Timestamp", "Level", "Kind", "Samples", "Payload", "Scale", "Codes" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::ReadingTypes.ReadingKind), global::ReadingTypes.ReadingKind.Parser, null, null, null, null, null)
+        }));
+  }
 }
 
 #region Messages
@@ -20,7 +36,7 @@ public sealed partial class SensorBatch : pb::IMessage<SensorBatch>
   public static pb::MessageParser<SensorBatch> Parser { get { return _parser; } }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::SensorBatchReflection.Descriptor.MessageTypes[3]; }
+    get { return global::SensorBatchReflection.Descriptor.MessageTypes[0]; }
   }
 
   pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -80,6 +96,8 @@ public sealed partial class SensorBatch : pb::IMessage<SensorBatch>
   private ReadingTypes.ReadingKind kind;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public ReadingTypes.ReadingKind Kind {
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    get { return kind; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     set {
       kind = value;

@@ -257,7 +257,7 @@ public sealed class SceneUpdate : pb::IMessage<SceneUpdate> {
 	public static pb::MessageParser<SceneUpdate> Parser { get { return _parser; } }
 
 	public static pbr::MessageDescriptor Descriptor {
-		get { return RuntimeReflection.Descriptor.MessageTypes[3]; }
+		get { return RuntimeReflection.Descriptor.MessageTypes[0]; }
 	}
 
 	pbr::MessageDescriptor pb::IMessage.Descriptor {

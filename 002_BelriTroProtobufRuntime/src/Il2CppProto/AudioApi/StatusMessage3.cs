@@ -17,7 +17,7 @@ public sealed partial class StatusMessage3 : pb::IMessage<StatusMessage3> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::StatusReflection2.Descriptor.MessageTypes[2]; }
+    get { return global::StatusReflection2.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -14,7 +14,7 @@ public sealed partial class PairMessage3 : pb::IMessage<PairMessage3>
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::ProtocolReflection.Descriptor.MessageTypes[8]; }
+      get { return global::ProtocolReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

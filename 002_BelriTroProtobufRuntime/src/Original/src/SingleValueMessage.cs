@@ -12,7 +12,7 @@ public sealed partial class SingleValueMessage : pb::IMessage<SingleValueMessage
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::ProtocolReflection.Descriptor.MessageTypes[19]; }
+      get { return global::ProtocolReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -13,7 +13,7 @@ public sealed partial class TypedValueMessage : pb::IMessage<TypedValueMessage>
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::ProtocolReflection.Descriptor.MessageTypes[31]; }
+      get { return global::ProtocolReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

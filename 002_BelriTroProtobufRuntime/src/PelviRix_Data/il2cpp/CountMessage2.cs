@@ -44,7 +44,7 @@ public sealed class CountMessage2 : IMessage<CountMessage2>, IMessage, IEquatabl
 	{
 		get
 		{
-			return CountReflection.Descriptor.MessageTypes[2];
+			return CountReflection.Descriptor.MessageTypes[0];
 		}
 	}
 

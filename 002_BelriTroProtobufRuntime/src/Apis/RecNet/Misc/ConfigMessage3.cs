@@ -8,6 +8,22 @@ public static partial class TelemetryReflection {
     get { return descriptor; }
   }
   private static pbr::FileDescriptor descriptor;
+
+  static TelemetryReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "CiBBcGlzL1JlY05ldC9NaXNjL3RlbGVtZXRyeS5wcm90bxopQmVscmlUcm8u",
+          "UHJvdG9idWYuUnVudGltZS9kYXRhX2Jsb2IucHJvdG8ipwEKDkNvbmZpZ01l",
+          "c3NhZ2UzEhMKC2ZpcnN0X2J5dGVzGAEgASgMEhQKDHNlY29uZF9ieXRlcxgC",
+          "IAEoDBIQCghmbGFnX29uZRgDIAEoCBIQCghmbGFnX3R3bxgEIAEoCBIhCg5w",
+          "cmltYXJ5X2RldGFpbBgFIAEoCzIJLkRhdGFCbG9iEiMKEHNlY29uZGFyeV9k",
+          "ZXRhaWwYBiABKAsyCS5EYXRhQmxvYmIGcHJvdG8z"));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::DataBlobReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::ConfigMessage3), global::ConfigMessage3.Parser, new[]{ "FirstBytes", "SecondBytes", "FlagOne", "FlagTwo", "PrimaryDetail", "SecondaryDetail" }, null, null, null, null)
+        }));
+  }
   #endregion
 }
 

@@ -8,6 +8,21 @@ public static partial class ProtoReflection6 {
     get { return descriptor; }
   }
   private static pbr::FileDescriptor descriptor;
+
+  static ProtoReflection6() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "Ch1BcGlzL1JlY05ldC9NaXNjL3Byb3RvNi5wcm90bxopQmVscmlUcm8uUHJv",
+          "dG9idWYuUnVudGltZS9kYXRhX2Jsb2IucHJvdG8ibgoLRGF0YVBhY2tldDMS",
+          "DwoHcGF5bG9hZBgBIAEoDBIRCgl0aW1lc3RhbXAYAiABKAMSDQoFY291bnQY",
+          "AyABKAUSEQoJaXNfYWN0aXZlGAQgASgIEhkKBmRldGFpbBgFIAEoCzIJLkRh",
+          "dGFCbG9iYgZwcm90bzM="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::DataBlobReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::DataPacket3), global::DataPacket3.Parser, new[]{ "Payload", "Timestamp", "Count", "IsActive", "Detail" }, null, null, null, null)
+        }));
+  }
   #endregion
 }
 

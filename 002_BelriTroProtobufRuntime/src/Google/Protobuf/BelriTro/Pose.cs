@@ -14,7 +14,7 @@ public sealed class Pose : pb::IMessage<Pose>, global::System.IEquatable<Pose>, 
   public static pb::MessageParser<Pose> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public static pbr::MessageDescriptor Descriptor { get { return global::BelriTro.MessagesReflection.Descriptor.MessageTypes[55]; } }
+  public static pbr::MessageDescriptor Descriptor { get { return global::BelriTro.MessagesReflection.Descriptor.MessageTypes[0]; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor pb::IMessage.Descriptor {

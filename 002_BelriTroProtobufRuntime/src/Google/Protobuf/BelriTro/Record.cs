@@ -15,7 +15,7 @@ public sealed class Record : pb::IMessage<Record>, global::System.IEquatable<Rec
   public static pb::MessageParser<Record> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public static pbr::MessageDescriptor Descriptor { get { return global::BelriTro.MessagesReflection.Descriptor.MessageTypes[181]; } }
+  public static pbr::MessageDescriptor Descriptor { get { return global::BelriTro.MessagesReflection.Descriptor.MessageTypes[2]; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor pb::IMessage.Descriptor {

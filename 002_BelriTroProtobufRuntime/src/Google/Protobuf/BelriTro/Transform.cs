@@ -14,7 +14,7 @@ public sealed class Transform : pb::IMessage<Transform>, global::System.IEquatab
   public static pb::MessageParser<Transform> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
-  public static pbr::MessageDescriptor Descriptor { get { return global::BelriTro.MessagesReflection.Descriptor.MessageTypes[108]; } }
+  public static pbr::MessageDescriptor Descriptor { get { return global::BelriTro.MessagesReflection.Descriptor.MessageTypes[1]; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   pbr::MessageDescriptor pb::IMessage.Descriptor {

@@ -14,6 +14,25 @@ public static class RecordReflection {
     get { return descriptor; }
   }
   private static pbr::FileDescriptor descriptor;
+
+  static RecordReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "CjVwdWJsaWMvY3MvMDAzMV9CZWxyaVRyby5Qcm90b2J1Zi5SdW50aW1lL3Jl",
+          "Y29yZC5wcm90byL1AQoOUmVjb3JkTWVzc2FnZTYSDwoHcGF5bG9hZBgBIAEo",
+          "DBIOCgZkaWdlc3QYAiABKAwSEQoJc2lnbmF0dXJlGAMgASgMEg0KBW5vbmNl",
+          "GAQgASgMEgwKBHNhbHQYBSABKAwSEAoIY2hlY2tzdW0YBiABKAwSDwoHdmVy",
+          "c2lvbhgHIAEoBRIMCgRzaXplGAggASgFEhAKCHJldmlzaW9uGAkgASgFEg4K",
+          "Bmxlbmd0aBgKIAEoBRIeCgZoZWFkZXIYCyABKAsyDi5CeXRlc01lc3NhZ2U1",
+          "Eh8KB3RyYWlsZXIYDCABKAsyDi5CeXRlc01lc3NhZ2U1Ig8KDUJ5dGVzTWVz",
+          "c2FnZTViBnByb3RvMw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::RecordMessage6), global::RecordMessage6.Parser, new[]{ "Payload", "Digest", "Signature", "Nonce", "Salt", "Checksum", "Version", "Size", "Revision", "Length", "Header", "Trailer" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::BytesMessage5), global::BytesMessage5.Parser, null, null, null, null, null)
+        }));
+  }
   #endregion
 
 }
@@ -27,6 +46,23 @@ public static class ListReflection {
     get { return descriptor; }
   }
   private static pbr::FileDescriptor descriptor;
+
+  static ListReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "CjNwdWJsaWMvY3MvMDAzMV9CZWxyaVRyby5Qcm90b2J1Zi5SdW50aW1lL2xp",
+          "c3QucHJvdG8iVAoLTGlzdE1lc3NhZ2USIgoGaGVhZGVyGAEgASgLMhIuQ29t",
+          "cG9zaXRlTWVzc2FnZTISIQoFaXRlbXMYAiADKAsyEi5Db21wb3NpdGVNZXNz",
+          "YWdlNSITChFDb21wb3NpdGVNZXNzYWdlMiITChFDb21wb3NpdGVNZXNzYWdl",
+          "NWIGcHJvdG8z"));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::ListMessage), global::ListMessage.Parser, new[]{ "Header", "Items" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CompositeMessage2), global::CompositeMessage2.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CompositeMessage5), global::CompositeMessage5.Parser, null, null, null, null, null)
+        }));
+  }
   #endregion
 
 }

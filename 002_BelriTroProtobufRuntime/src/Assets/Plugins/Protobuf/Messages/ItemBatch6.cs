@@ -61,6 +61,7 @@ public sealed partial class ItemBatch6 : pb::IMessage<ItemBatch6> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::AnnotationSet Context {
+    get { return context_; }
     set { context_ = value; }
   }
 
@@ -113,6 +114,7 @@ public sealed partial class ItemBatch6 : pb::IMessage<ItemBatch6> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public global::NotesInfo Session {
+    get { return session_; }
     set { session_ = value; }
   }
 
@@ -395,6 +397,32 @@ public static class ProtoFileReflection3 {
   private static pbr::FileDescriptor descriptor;
 
   static ProtoFileReflection3() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "CjJBc3NldHMvUGx1Z2lucy9Qcm90b2J1Zi9NZXNzYWdlcy9wcm90b19maWxl",
+          "My5wcm90bxozQmVscmlUcm8uUHJvdG9idWYvUnVudGltZS9wcm90b19maWxl",
+          "X3JlZ2lzdHJ5LnByb3RvIq8CCgpJdGVtQmF0Y2g2Eh8KB2NvbnRleHQYASAB",
+          "KAsyDi5Bbm5vdGF0aW9uU2V0Eh4KBWl0ZW1zGAIgAygLMg8uUmVjb3JkTWVz",
+          "c2FnZTgSDAoEbmFtZRgDIAEoCRIPCgdwYXlsb2FkGAQgASgMEhoKBmhlYWRl",
+          "chgFIAEoDjIKLkVudmVsb3BlNBIYCgZzdGF0dXMYBiABKAsyCC5WZWN0b3Iz",
+          "EhkKBm9yaWdpbhgHIAEoCzIJLlRyZWVOb2RlEiEKB29wdGlvbnMYCCABKAsy",
+          "EC5Qcm90b01lc3NhZ2VPbmUSIAoEbW9kZRgJIAEoCzISLk5lc3RlZERhdGFN",
+          "ZXNzYWdlEhsKB3Nlc3Npb24YCiABKAsyCi5Ob3Rlc0luZm8SDgoGZGlnZXN0",
+          "GAsgASgMIg8KDUFubm90YXRpb25TZXQiEAoOUmVjb3JkTWVzc2FnZTgiCgoI",
+          "VHJlZU5vZGUiEQoPUHJvdG9NZXNzYWdlT25lIhMKEU5lc3RlZERhdGFNZXNz",
+          "YWdlIgsKCU5vdGVzSW5mbyomCglFbnZlbG9wZTQSGQoVRU5WRUxPUEU0X1VO",
+          "U1BFQ0lGSUVEEABiBnByb3RvMw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::ProtoFileRegistry.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Envelope4), }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::ItemBatch6), global::ItemBatch6.Parser, new[]{ "Context", "Items", "Name", "Payload", "Header", "Status", "Origin", "Options", "Mode", "Session", "Digest" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::AnnotationSet), global::AnnotationSet.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::RecordMessage8), global::RecordMessage8.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::TreeNode), global::TreeNode.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::ProtoMessageOne), global::ProtoMessageOne.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::NestedDataMessage), global::NestedDataMessage.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::NotesInfo), global::NotesInfo.Parser, null, null, null, null, null)
+        }));
   }
   #endregion
 
