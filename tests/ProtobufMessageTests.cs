@@ -9,10 +9,12 @@ public class ProtobufMessageTests
 {
     static readonly Assembly Part = typeof(DataBlob).Assembly;
 
+    static readonly Type[] Messages = Part.GetTypes().Where(t => typeof(IMessage).IsAssignableFrom(t)).ToArray();
+
     public static TheoryData<string> MessageTypes()
     {
         var data = new TheoryData<string>();
-        foreach (var type in Part.GetTypes().Where(t => typeof(IMessage).IsAssignableFrom(t)))
+        foreach (var type in Messages)
             data.Add(type.FullName);
         return data;
     }
@@ -63,7 +65,7 @@ public class ProtobufMessageTests
     [Fact]
     public void CloneIsEqualButSeparateAndMergeFromMergesFieldByField()
     {
-        foreach (var type in Part.GetTypes().Where(t => typeof(IMessage).IsAssignableFrom(t)))
+        foreach (var type in Messages)
         {
             var message = Filled(type);
             var clone = type.GetMethod("Clone").Invoke(message, null);
