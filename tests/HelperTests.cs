@@ -8,15 +8,21 @@ public class HelperTests
     static ChainedItem NewItem() => new ChainedItem(new ReportBundle("item", new List<Columns>()), new GraphContext());
 
     [Fact]
-    public void ChainedItemFiresCompletedWhenLinked()
+    public void ChainedItemFiresCompletedAndTheHandlersHandedIn()
     {
-        var item = NewItem();
+        var calls = new List<string>();
+        var item = new ChainedItem(new ReportBundle("item", new List<Columns>()), new GraphContext(),
+            i => calls.Add("step " + i), i => calls.Add("index " + i), i => calls.Add("flush " + i));
         int completed = 0;
         item.Completed += () => completed++;
 
         ChainedItem.GraphOps.Link(item, new CachedEntry());
+        ChainedItem.GraphOps.LinkAt(item, 1, new CachedEntry());
+        ChainedItem.GraphOps.Unlink(item, 2);
+        ChainedItem.GraphOps.UnlinkAt(item, 3);
 
         Assert.Equal(1, completed);
+        Assert.Equal(new[] { "step 1", "index 2", "flush 3" }, calls);
     }
 
     [Fact]

@@ -15,16 +15,26 @@ public class RegistryTests
         registry.Register(registered);
         registry.Unregister(unregistered);
 
-        Assert.Equal(2, registry.Count());
+        Guid other = Guid.NewGuid();
+        BuildScope otherRegistered = new BuildScope(), otherUnregistered = new BuildScope();
+        DBIKOHJCBGO.OEFEPENMAAG = other;
+        registry.Register(otherRegistered);
+        registry.Unregister(otherUnregistered);
+
+        Assert.Equal(4, registry.Count());
+        Assert.Equal(new[] { (other, otherRegistered) }, registry.EnumerateHandlers());
+        Assert.Equal(new[] { (other, otherUnregistered) }, registry.EnumerateRegistrations());
+        DBIKOHJCBGO.OEFEPENMAAG = Context;
         Assert.Equal(new[] { (Context, registered) }, registry.EnumerateHandlers());
         Assert.Equal(new[] { (Context, unregistered) }, registry.EnumerateRegistrations());
-        Assert.Equal(new[] { registered, unregistered }, registry.EnumerateValues());
+        Assert.Equal(new[] { registered, otherRegistered, unregistered, otherUnregistered }, registry.EnumerateValues());
         Assert.True(registry.TryGetRegistration(Context, out BuildScope found));
         Assert.Same(registered, found);
 
         registry.ClearHandlers(Context);
         registry.RemoveRegistrations(Context);
-        Assert.Equal(0, registry.Count());
+        Assert.Equal(2, registry.Count());
+        Assert.Empty(registry.EnumerateHandlers());
         Assert.False(registry.TryGetRegistration(Context, out _));
     }
 

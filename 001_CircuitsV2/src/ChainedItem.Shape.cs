@@ -3,10 +3,13 @@ using System.Linq;
 
 public sealed partial class ChainedItem
 {
-	public ChainedItem(ReportBundle descriptor, GraphContext context)
+	public ChainedItem(ReportBundle descriptor, GraphContext context, ChainedItem.StepHandler stepCallback = null, ChainedItem.ClearHandler indexCallback = null, ChainedItem.FlagHandler flushCallback = null)
 	{
 		this.Descriptor = descriptor;
 		this.Context = context;
+		this.stepCallback = stepCallback;
+		this.indexCallback = indexCallback;
+		this.flushCallback = flushCallback;
 		this.outputs = new List<CachedEntry>();
 		this.inputs = new List<ServiceScope>();
 		this.Indices = new List<int>();

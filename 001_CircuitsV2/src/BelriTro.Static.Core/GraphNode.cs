@@ -11,11 +11,15 @@ public sealed class GraphNode {
         this.unregistered = unregistered;
     }
 
-    public IEnumerable<BuildScope> IKEOANEBFML() => registrations.Values;
+    public IEnumerable<BuildScope> IKEOANEBFML() => InForce(registrations);
 
-    public IEnumerable<BuildScope> IBDAKKIHOLN() => unregistered.Values;
+    public IEnumerable<BuildScope> IBDAKKIHOLN() => InForce(unregistered);
 
     public int ENGEIGIKFAD() => registrations.Count + unregistered.Count;
 
-    public IEnumerable<BuildScope> LHDAFPDBNNE() => IKEOANEBFML().Concat(IBDAKKIHOLN());
+    public IEnumerable<BuildScope> LHDAFPDBNNE() => registrations.Values.Concat(unregistered.Values);
+
+    private static IEnumerable<BuildScope> InForce(Dictionary<Guid, BuildScope> scopes) {
+        return scopes.TryGetValue(DBIKOHJCBGO.OEFEPENMAAG, out BuildScope scope) ? new[] { scope } : Enumerable.Empty<BuildScope>();
+    }
 }
