@@ -25,6 +25,8 @@ public class ProtobufDescriptorTests
             var tag = new CodedInputStream(message.ToByteArray()).ReadTag();
             Assert.Equal(field.FieldNumber, WireFormat.GetTagFieldNumber(tag));
             Assert.Contains($"\"{field.JsonName}\": {json}", message.ToString());
+            if (type.GetField(field.PropertyName + "FieldNumber") is FieldInfo number)
+                Assert.Equal(field.FieldNumber, number.GetValue(null));
         }
     }
 

@@ -91,7 +91,7 @@ public sealed partial class SensorBatch : pb::IMessage<SensorBatch>
     }
   }
 
-  public const int SamplesFieldNumber = 10;
+  public const int SamplesFieldNumber = 11;
 
   private ReadingTypes.ReadingKind kind;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

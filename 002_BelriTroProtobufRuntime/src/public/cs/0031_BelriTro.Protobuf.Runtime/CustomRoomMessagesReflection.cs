@@ -86,7 +86,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "trailer" field.</summary>
-  public const int TrailerFieldNumber = 11;
+  public const int TrailerFieldNumber = 12;
   private global::BytesMessage5 header_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::BytesMessage5 Header {
@@ -119,7 +119,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "checksum" field.</summary>
-  public const int ChecksumFieldNumber = 12;
+  public const int ChecksumFieldNumber = 6;
   private global::BytesMessage5 trailer_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::BytesMessage5 Trailer {
@@ -152,7 +152,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "header" field.</summary>
-  public const int HeaderFieldNumber = 1;
+  public const int HeaderFieldNumber = 11;
   private pb::ByteString payload_ = pb::ByteString.Empty;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pb::ByteString Payload {
@@ -163,7 +163,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "payload" field.</summary>
-  public const int PayloadFieldNumber = 2;
+  public const int PayloadFieldNumber = 1;
   private pb::ByteString digest_ = pb::ByteString.Empty;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pb::ByteString Digest {
@@ -174,7 +174,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "digest" field.</summary>
-  public const int DigestFieldNumber = 3;
+  public const int DigestFieldNumber = 2;
   private pb::ByteString signature_ = pb::ByteString.Empty;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pb::ByteString Signature {
@@ -185,7 +185,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "signature" field.</summary>
-  public const int SignatureFieldNumber = 4;
+  public const int SignatureFieldNumber = 3;
   private pb::ByteString nonce_ = pb::ByteString.Empty;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pb::ByteString Nonce {
@@ -196,7 +196,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "nonce" field.</summary>
-  public const int NonceFieldNumber = 5;
+  public const int NonceFieldNumber = 4;
   private pb::ByteString salt_ = pb::ByteString.Empty;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pb::ByteString Salt {
@@ -207,7 +207,7 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
   }
 
   /// <summary>Field number for the "salt" field.</summary>
-  public const int SaltFieldNumber = 6;
+  public const int SaltFieldNumber = 5;
   private pb::ByteString checksum_ = pb::ByteString.Empty;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pb::ByteString Checksum {

@@ -24,7 +24,7 @@ public sealed partial class ItemBatch6 : pb::IMessage<ItemBatch6> {
     return new ItemBatch6(this);
   }
 
-  public const int ItemsFieldNumber = 1;
+  public const int ItemsFieldNumber = 2;
   private global::AnnotationSet context_;
 
   public const int ItemListFieldNumber = 2;
@@ -53,10 +53,10 @@ public sealed partial class ItemBatch6 : pb::IMessage<ItemBatch6> {
   public const int ModeFieldNumber = 9;
   private global::NestedDataMessage mode_;
 
-  public const int ContextFieldNumber = 10;
+  public const int ContextFieldNumber = 1;
   private global::NotesInfo session_;
 
-  public const int SessionFieldNumber = 11;
+  public const int SessionFieldNumber = 10;
   private pb::ByteString digest_ = pb::ByteString.Empty;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
