@@ -10,5 +10,5 @@ public interface IBlobStore
 
 	void DeleteBlob(string name);
 
-	void ContainsBlob(string name);
+	bool ContainsBlob(string name);
 }
