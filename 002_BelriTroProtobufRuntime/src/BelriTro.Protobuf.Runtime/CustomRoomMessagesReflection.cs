@@ -18,14 +18,13 @@ public static class RecordReflection {
   static RecordReflection() {
     byte[] descriptorData = global::System.Convert.FromBase64String(
         string.Concat(
-          "CjVwdWJsaWMvY3MvMDAzMV9CZWxyaVRyby5Qcm90b2J1Zi5SdW50aW1lL3Jl",
-          "Y29yZC5wcm90byL1AQoOUmVjb3JkTWVzc2FnZTYSDwoHcGF5bG9hZBgBIAEo",
-          "DBIOCgZkaWdlc3QYAiABKAwSEQoJc2lnbmF0dXJlGAMgASgMEg0KBW5vbmNl",
-          "GAQgASgMEgwKBHNhbHQYBSABKAwSEAoIY2hlY2tzdW0YBiABKAwSDwoHdmVy",
-          "c2lvbhgHIAEoBRIMCgRzaXplGAggASgFEhAKCHJldmlzaW9uGAkgASgFEg4K",
-          "Bmxlbmd0aBgKIAEoBRIeCgZoZWFkZXIYCyABKAsyDi5CeXRlc01lc3NhZ2U1",
-          "Eh8KB3RyYWlsZXIYDCABKAsyDi5CeXRlc01lc3NhZ2U1Ig8KDUJ5dGVzTWVz",
-          "c2FnZTViBnByb3RvMw=="));
+          "CiZCZWxyaVRyby5Qcm90b2J1Zi5SdW50aW1lL3JlY29yZC5wcm90byL1AQoO",
+          "UmVjb3JkTWVzc2FnZTYSDwoHcGF5bG9hZBgBIAEoDBIOCgZkaWdlc3QYAiAB",
+          "KAwSEQoJc2lnbmF0dXJlGAMgASgMEg0KBW5vbmNlGAQgASgMEgwKBHNhbHQY",
+          "BSABKAwSEAoIY2hlY2tzdW0YBiABKAwSDwoHdmVyc2lvbhgHIAEoBRIMCgRz",
+          "aXplGAggASgFEhAKCHJldmlzaW9uGAkgASgFEg4KBmxlbmd0aBgKIAEoBRIe",
+          "CgZoZWFkZXIYCyABKAsyDi5CeXRlc01lc3NhZ2U1Eh8KB3RyYWlsZXIYDCAB",
+          "KAsyDi5CeXRlc01lc3NhZ2U1Ig8KDUJ5dGVzTWVzc2FnZTViBnByb3RvMw=="));
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
@@ -50,11 +49,10 @@ public static class ListReflection {
   static ListReflection() {
     byte[] descriptorData = global::System.Convert.FromBase64String(
         string.Concat(
-          "CjNwdWJsaWMvY3MvMDAzMV9CZWxyaVRyby5Qcm90b2J1Zi5SdW50aW1lL2xp",
-          "c3QucHJvdG8iVAoLTGlzdE1lc3NhZ2USIgoGaGVhZGVyGAEgASgLMhIuQ29t",
-          "cG9zaXRlTWVzc2FnZTISIQoFaXRlbXMYAiADKAsyEi5Db21wb3NpdGVNZXNz",
-          "YWdlNSITChFDb21wb3NpdGVNZXNzYWdlMiITChFDb21wb3NpdGVNZXNzYWdl",
-          "NWIGcHJvdG8z"));
+          "CiRCZWxyaVRyby5Qcm90b2J1Zi5SdW50aW1lL2xpc3QucHJvdG8iVAoLTGlz",
+          "dE1lc3NhZ2USIgoGaGVhZGVyGAEgASgLMhIuQ29tcG9zaXRlTWVzc2FnZTIS",
+          "IQoFaXRlbXMYAiADKAsyEi5Db21wb3NpdGVNZXNzYWdlNSITChFDb21wb3Np",
+          "dGVNZXNzYWdlMiITChFDb21wb3NpdGVNZXNzYWdlNWIGcHJvdG8z"));
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {

@@ -12,15 +12,14 @@ public static class ProtocolReflection {
     static ProtocolReflection() {
         byte[] descriptorData = global::System.Convert.FromBase64String(
                 string.Concat(
-                    "ChtPcmlnaW5hbC9zcmMvcHJvdG9jb2wucHJvdG8aKUJlbHJpVHJvLlByb3Rv",
-                    "YnVmLlJ1bnRpbWUvZGF0YV9ibG9iLnByb3RvImMKDFBhaXJNZXNzYWdlMxIe",
-                    "CgtmaXJzdF90b2tlbhgBIAEoCzIJLkRhdGFCbG9iEh8KDHNlY29uZF90b2tl",
-                    "bhgCIAEoCzIJLkRhdGFCbG9iEhIKCmlzX2VuYWJsZWQYAyABKAgiNgoSU2lu",
-                    "Z2xlVmFsdWVNZXNzYWdlEiAKB2NvbnRlbnQYASABKAsyDy5SZWNvcmRNZXNz",
-                    "YWdlNCJZChFUeXBlZFZhbHVlTWVzc2FnZRIdCgppZGVudGlmaWVyGAEgASgL",
-                    "MgkuRGF0YUJsb2ISJQoNY29uZmlndXJhdGlvbhgCIAEoCzIOLkNvbnRlbnRC",
-                    "dW5kbGUiEAoOUmVjb3JkTWVzc2FnZTQiDwoNQ29udGVudEJ1bmRsZWIGcHJv",
-                    "dG8z"));
+                    "Cg5wcm90b2NvbC5wcm90bxopQmVscmlUcm8uUHJvdG9idWYuUnVudGltZS9k",
+                    "YXRhX2Jsb2IucHJvdG8iYwoMUGFpck1lc3NhZ2UzEh4KC2ZpcnN0X3Rva2Vu",
+                    "GAEgASgLMgkuRGF0YUJsb2ISHwoMc2Vjb25kX3Rva2VuGAIgASgLMgkuRGF0",
+                    "YUJsb2ISEgoKaXNfZW5hYmxlZBgDIAEoCCI2ChJTaW5nbGVWYWx1ZU1lc3Nh",
+                    "Z2USIAoHY29udGVudBgBIAEoCzIPLlJlY29yZE1lc3NhZ2U0IlkKEVR5cGVk",
+                    "VmFsdWVNZXNzYWdlEh0KCmlkZW50aWZpZXIYASABKAsyCS5EYXRhQmxvYhIl",
+                    "Cg1jb25maWd1cmF0aW9uGAIgASgLMg4uQ29udGVudEJ1bmRsZSIQCg5SZWNv",
+                    "cmRNZXNzYWdlNCIPCg1Db250ZW50QnVuZGxlYgZwcm90bzM="));
         descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
                 new pbr::FileDescriptor[] { global::DataBlobReflection.Descriptor, },
                 new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
