@@ -1,8 +1,6 @@
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text;
-using static ByteArrayExtensions;
 
 public static class ByteArrayExtensions
 {

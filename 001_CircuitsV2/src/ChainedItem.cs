@@ -25,7 +25,7 @@ public sealed partial class ChainedItem : IChainable<ChainedItem>
 
 	private ChainedItem.TypedValueHandler typedValueCallback;
 
-	private ChainedItem.MappedItemHandler tripleProcessCallback;
+	private ChainedItem.MappedItemHandler mappedItemCallback;
 
 	private ChainedItem.FlagHandler flushCallback;
 
@@ -147,9 +147,9 @@ public sealed partial class ChainedItem : IChainable<ChainedItem>
 
 	internal void OnMappedItemRemoved(int index, RouteNode node)
 	{
-		if (this.tripleProcessCallback != null)
+		if (this.mappedItemCallback != null)
 		{
-			this.tripleProcessCallback(index, node);
+			this.mappedItemCallback(index, node);
 		}
 	}
 

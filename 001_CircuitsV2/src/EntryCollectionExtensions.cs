@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using static EntryCollectionExtensions;
-using static ListExtensions;
 
 public static class EntryCollectionExtensions
 {

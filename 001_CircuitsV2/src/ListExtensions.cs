@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static ListExtensions;
 
 public static class ListExtensions
 {
