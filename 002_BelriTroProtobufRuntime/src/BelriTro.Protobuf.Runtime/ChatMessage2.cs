@@ -95,20 +95,20 @@ public sealed class ChatMessage2 : IMessage<ChatMessage2>, IMessage, IEquatable<
 
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (primary_ != null)
 		{
-			num ^= Primary.GetHashCode();
+			hash ^= Primary.GetHashCode();
 		}
 		if (secondary_ != null)
 		{
-			num ^= Secondary.GetHashCode();
+			hash ^= Secondary.GetHashCode();
 		}
 		if (Body.Length != 0)
 		{
-			num ^= Body.GetHashCode();
+			hash ^= Body.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	public override string ToString()
@@ -137,20 +137,20 @@ public sealed class ChatMessage2 : IMessage<ChatMessage2>, IMessage, IEquatable<
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (primary_ != null)
 		{
-			num += 1 + CodedOutputStream.ComputeMessageSize(Primary);
+			size += 1 + CodedOutputStream.ComputeMessageSize(Primary);
 		}
 		if (secondary_ != null)
 		{
-			num += 1 + CodedOutputStream.ComputeMessageSize(Secondary);
+			size += 1 + CodedOutputStream.ComputeMessageSize(Secondary);
 		}
 		if (Body.Length != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeStringSize(Body);
+			size += 1 + CodedOutputStream.ComputeStringSize(Body);
 		}
-		return num;
+		return size;
 	}
 
 	public void MergeFrom(ChatMessage2 other)
@@ -183,10 +183,10 @@ public sealed class ChatMessage2 : IMessage<ChatMessage2>, IMessage, IEquatable<
 
 	public void MergeFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-			switch (num)
+			switch (tag)
 			{
 			default:
 				input.SkipLastField();

@@ -338,44 +338,44 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
-    int num = 0;
+    int size = 0;
     if (header_ != null) {
-      num += 1 + pb::CodedOutputStream.ComputeMessageSize(Header);
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Header);
     }
     if (Version != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeInt32Size(Version);
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Version);
     }
     if (Size != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeInt32Size(Size);
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Size);
     }
     if (trailer_ != null) {
-      num += 1 + pb::CodedOutputStream.ComputeMessageSize(Trailer);
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Trailer);
     }
     if (Revision != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeInt32Size(Revision);
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Revision);
     }
     if (Length != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeInt32Size(Length);
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Length);
     }
     if (Payload.Length != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeBytesSize(Payload);
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Payload);
     }
     if (Digest.Length != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeBytesSize(Digest);
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Digest);
     }
     if (Signature.Length != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeBytesSize(Signature);
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Signature);
     }
     if (Nonce.Length != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeBytesSize(Nonce);
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Nonce);
     }
     if (Salt.Length != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeBytesSize(Salt);
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Salt);
     }
     if (Checksum.Length != 0) {
-      num += 1 + pb::CodedOutputStream.ComputeBytesSize(Checksum);
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(Checksum);
     }
-    return num;
+    return size;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -429,9 +429,9 @@ public sealed class RecordMessage6 : pb::IMessage<RecordMessage6>, pb::IMessage,
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
-    uint num;
-    while ((num = input.ReadTag()) != 0) {
-      switch(num) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
         default: {
           input.SkipLastField();
           break;
@@ -580,12 +580,12 @@ public sealed class ListMessage : pb::IMessage<ListMessage>, pb::IMessage, globa
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
-    int num = 0;
+    int size = 0;
     if (header_ != null) {
-      num += 1 + pb::CodedOutputStream.ComputeMessageSize(Header);
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Header);
     }
-    num += items_.CalculateSize(_repeated_items_codec);
-    return num;
+    size += items_.CalculateSize(_repeated_items_codec);
+    return size;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -604,9 +604,9 @@ public sealed class ListMessage : pb::IMessage<ListMessage>, pb::IMessage, globa
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void MergeFrom(pb::CodedInputStream input) {
-    uint num;
-    while ((num = input.ReadTag()) != 0) {
-      switch(num) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
         default: {
           input.SkipLastField();
           break;

@@ -1,5 +1,4 @@
 using Google.Protobuf;
-using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using System;
 
@@ -96,20 +95,20 @@ public sealed class ResourceDelta : IMessage<ResourceDelta>, IMessage, IEquatabl
 
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (primary_ != null)
 		{
-			num ^= Primary.GetHashCode();
+			hash ^= Primary.GetHashCode();
 		}
 		if (secondary_ != null)
 		{
-			num ^= Secondary.GetHashCode();
+			hash ^= Secondary.GetHashCode();
 		}
 		if (IsFlagged)
 		{
-			num ^= true.GetHashCode();
+			hash ^= IsFlagged.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	public override string ToString()
@@ -138,20 +137,20 @@ public sealed class ResourceDelta : IMessage<ResourceDelta>, IMessage, IEquatabl
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (primary_ != null)
 		{
-			num += 1 + CodedOutputStream.ComputeMessageSize(Primary);
+			size += 1 + CodedOutputStream.ComputeMessageSize(Primary);
 		}
 		if (secondary_ != null)
 		{
-			num += 1 + CodedOutputStream.ComputeMessageSize(Secondary);
+			size += 1 + CodedOutputStream.ComputeMessageSize(Secondary);
 		}
 		if (IsFlagged)
 		{
-			num += 2;
+			size += 2;
 		}
-		return num;
+		return size;
 	}
 
 	public void MergeFrom(ResourceDelta other)
@@ -184,10 +183,10 @@ public sealed class ResourceDelta : IMessage<ResourceDelta>, IMessage, IEquatabl
 
 	public void MergeFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-			switch (num)
+			switch (tag)
 			{
 			default:
 				input.SkipLastField();

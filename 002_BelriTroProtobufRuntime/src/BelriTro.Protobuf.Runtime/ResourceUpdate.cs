@@ -1,5 +1,4 @@
 using Google.Protobuf;
-using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using System;
 
@@ -115,24 +114,24 @@ public sealed class ResourceUpdate : IMessage<ResourceUpdate>, IMessage, IEquata
 
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (primary_ != null)
 		{
-			num ^= Primary.GetHashCode();
+			hash ^= Primary.GetHashCode();
 		}
 		if (secondary_ != null)
 		{
-			num ^= Secondary.GetHashCode();
+			hash ^= Secondary.GetHashCode();
 		}
 		if (IsForced)
 		{
-			num ^= true.GetHashCode();
+			hash ^= IsForced.GetHashCode();
 		}
 		if (IsCached)
 		{
-			num ^= isCached_.GetHashCode();
+			hash ^= isCached_.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	public override string ToString()
@@ -166,24 +165,24 @@ public sealed class ResourceUpdate : IMessage<ResourceUpdate>, IMessage, IEquata
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (primary_ != null)
 		{
-			num += 1 + CodedOutputStream.ComputeMessageSize(Primary);
+			size += 1 + CodedOutputStream.ComputeMessageSize(Primary);
 		}
 		if (secondary_ != null)
 		{
-			num += 1 + CodedOutputStream.ComputeMessageSize(Secondary);
+			size += 1 + CodedOutputStream.ComputeMessageSize(Secondary);
 		}
 		if (IsForced)
 		{
-			num += 2;
+			size += 2;
 		}
 		if (IsCached)
 		{
-			num += 2;
+			size += 2;
 		}
-		return num;
+		return size;
 	}
 
 	public void MergeFrom(ResourceUpdate other)
@@ -220,10 +219,10 @@ public sealed class ResourceUpdate : IMessage<ResourceUpdate>, IMessage, IEquata
 
 	public void MergeFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-			switch (num)
+			switch (tag)
 			{
 			default:
 				input.SkipLastField();

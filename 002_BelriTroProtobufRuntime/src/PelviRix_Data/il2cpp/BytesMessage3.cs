@@ -40,7 +40,7 @@ public sealed class BytesMessage3 : IMessage<BytesMessage3>, IMessage, IEquatabl
 	[DebuggerNonUserCode]
 	public bool Equals(BytesMessage3 other)
 	{
-		return other != null && (other == this || (this.Data == other.Data && this.Count == other.Count && true));
+		return other != null && (other == this || (this.Data == other.Data && this.Count == other.Count));
 	}
 
 	[DebuggerNonUserCode]
@@ -64,16 +64,16 @@ public sealed class BytesMessage3 : IMessage<BytesMessage3>, IMessage, IEquatabl
 	[DebuggerNonUserCode]
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (this.Data.Length != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeBytesSize(this.Data);
+			size += 1 + CodedOutputStream.ComputeBytesSize(this.Data);
 		}
 		if (this.Count != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(this.Count);
+			size += 1 + CodedOutputStream.ComputeInt32Size(this.Count);
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
@@ -89,16 +89,16 @@ public sealed class BytesMessage3 : IMessage<BytesMessage3>, IMessage, IEquatabl
 	[DebuggerNonUserCode]
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (this.Data.Length != 0)
 		{
-			num ^= this.Data.GetHashCode();
+			hash ^= this.Data.GetHashCode();
 		}
 		if (this.Count != 0)
 		{
-			num ^= this.Count;
+			hash ^= this.Count;
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
@@ -151,12 +151,12 @@ public sealed class BytesMessage3 : IMessage<BytesMessage3>, IMessage, IEquatabl
 	[DebuggerNonUserCode]
 	public void MergeFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0U)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-			if (num != 10U)
+			if (tag != 10)
 			{
-				if (num != 16U)
+				if (tag != 16)
 				{
 					input.SkipLastField();
 				}

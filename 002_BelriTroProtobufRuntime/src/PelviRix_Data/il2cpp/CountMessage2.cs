@@ -27,7 +27,7 @@ public sealed class CountMessage2 : IMessage<CountMessage2>, IMessage, IEquatabl
 	[DebuggerNonUserCode]
 	public bool Equals(CountMessage2 other)
 	{
-		return other != null && (other == this || (this.Value == other.Value && true));
+		return other != null && (other == this || this.Value == other.Value);
 	}
 
 	[DebuggerNonUserCode]
@@ -51,12 +51,12 @@ public sealed class CountMessage2 : IMessage<CountMessage2>, IMessage, IEquatabl
 	[DebuggerNonUserCode]
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (this.Value != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(this.Value);
+			size += 1 + CodedOutputStream.ComputeInt32Size(this.Value);
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
@@ -109,21 +109,21 @@ public sealed class CountMessage2 : IMessage<CountMessage2>, IMessage, IEquatabl
 	[DebuggerNonUserCode]
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (this.Value != 0)
 		{
-			num ^= this.Value;
+			hash ^= this.Value;
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
 	public void MergeFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0U)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-			if (num != 8U)
+			if (tag != 8)
 			{
 				input.SkipLastField();
 			}

@@ -53,7 +53,7 @@ public sealed class ScalarsMessage : IMessage<ScalarsMessage>, IMessage, IEquata
 	[DebuggerNonUserCode]
 	public bool Equals(ScalarsMessage other)
 	{
-		return other != null && (other == this || (this.FirstValue == other.FirstValue && this.SecondValue == other.SecondValue && this.ThirdValue == other.ThirdValue && true));
+		return other != null && (other == this || (this.FirstValue == other.FirstValue && this.SecondValue == other.SecondValue && this.ThirdValue == other.ThirdValue));
 	}
 
 	[DebuggerNonUserCode]
@@ -86,39 +86,39 @@ public sealed class ScalarsMessage : IMessage<ScalarsMessage>, IMessage, IEquata
 	[DebuggerNonUserCode]
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (this.FirstValue != 0)
 		{
-			num ^= this.FirstValue;
+			hash ^= this.FirstValue;
 		}
 		if (this.SecondValue != 0L)
 		{
-			num ^= this.SecondValue.GetHashCode();
+			hash ^= this.SecondValue.GetHashCode();
 		}
 		if (this.ThirdValue != 0)
 		{
-			num ^= this.ThirdValue;
+			hash ^= this.ThirdValue;
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (this.FirstValue != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(this.FirstValue);
+			size += 1 + CodedOutputStream.ComputeInt32Size(this.FirstValue);
 		}
 		if (this.SecondValue != 0L)
 		{
-			num += 1 + CodedOutputStream.ComputeInt64Size(this.SecondValue);
+			size += 1 + CodedOutputStream.ComputeInt64Size(this.SecondValue);
 		}
 		if (this.ThirdValue != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(this.ThirdValue);
+			size += 1 + CodedOutputStream.ComputeInt32Size(this.ThirdValue);
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
@@ -182,14 +182,14 @@ public sealed class ScalarsMessage : IMessage<ScalarsMessage>, IMessage, IEquata
 	[DebuggerNonUserCode]
 	public void MergeFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0U)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-			if (num != 8U)
+			if (tag != 8)
 			{
-				if (num != 16U)
+				if (tag != 16)
 				{
-					if (num != 24U)
+					if (tag != 24)
 					{
 						input.SkipLastField();
 					}

@@ -67,14 +67,14 @@ public sealed partial class ConfigMessage3 : pb::IMessage<ConfigMessage3>
 
   public ConfigMessage3 Clone()
   {
-    var d = new ConfigMessage3();
-    d.primaryDetail_ = primaryDetail_ != null ? primaryDetail_.Clone() : null;
-    d.secondaryDetail_ = secondaryDetail_ != null ? secondaryDetail_.Clone() : null;
-    d.firstBytes_ = firstBytes_;
-    d.secondBytes_ = secondBytes_;
-    d.flagOne_ = flagOne_;
-    d.flagTwo_ = flagTwo_;
-    return d;
+    var clone = new ConfigMessage3();
+    clone.primaryDetail_ = primaryDetail_ != null ? primaryDetail_.Clone() : null;
+    clone.secondaryDetail_ = secondaryDetail_ != null ? secondaryDetail_.Clone() : null;
+    clone.firstBytes_ = firstBytes_;
+    clone.secondBytes_ = secondBytes_;
+    clone.flagOne_ = flagOne_;
+    clone.flagTwo_ = flagTwo_;
+    return clone;
   }
 
   public DataBlob PrimaryDetail
@@ -131,14 +131,14 @@ public sealed partial class ConfigMessage3 : pb::IMessage<ConfigMessage3>
 
   public override int GetHashCode()
   {
-    int c = 1;
-    if (primaryDetail_ != null) c ^= PrimaryDetail.GetHashCode();
-    if (secondaryDetail_ != null) c ^= SecondaryDetail.GetHashCode();
-    if (FirstBytes.Length != 0) c ^= FirstBytes.GetHashCode();
-    if (SecondBytes.Length != 0) c ^= SecondBytes.GetHashCode();
-    if (FlagOne != false) c ^= FlagOne.GetHashCode();
-    if (FlagTwo != false) c ^= FlagTwo.GetHashCode();
-    return c;
+    int hash = 1;
+    if (primaryDetail_ != null) hash ^= PrimaryDetail.GetHashCode();
+    if (secondaryDetail_ != null) hash ^= SecondaryDetail.GetHashCode();
+    if (FirstBytes.Length != 0) hash ^= FirstBytes.GetHashCode();
+    if (SecondBytes.Length != 0) hash ^= SecondBytes.GetHashCode();
+    if (FlagOne != false) hash ^= FlagOne.GetHashCode();
+    if (FlagTwo != false) hash ^= FlagTwo.GetHashCode();
+    return hash;
   }
 
   public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
@@ -172,14 +172,14 @@ public sealed partial class ConfigMessage3 : pb::IMessage<ConfigMessage3>
 
   public int CalculateSize()
   {
-    var x = 0;
-    if (FirstBytes.Length != 0) x += 1 + pb::CodedOutputStream.ComputeBytesSize(FirstBytes);
-    if (SecondBytes.Length != 0) x += 1 + pb::CodedOutputStream.ComputeBytesSize(SecondBytes);
-    if (FlagOne != false) x += 1 + 1;
-    if (FlagTwo != false) x += 1 + 1;
-    if (primaryDetail_ != null) x += 1 + pb::CodedOutputStream.ComputeMessageSize(PrimaryDetail);
-    if (secondaryDetail_ != null) x += 1 + pb::CodedOutputStream.ComputeMessageSize(SecondaryDetail);
-    return x;
+    var size = 0;
+    if (FirstBytes.Length != 0) size += 1 + pb::CodedOutputStream.ComputeBytesSize(FirstBytes);
+    if (SecondBytes.Length != 0) size += 1 + pb::CodedOutputStream.ComputeBytesSize(SecondBytes);
+    if (FlagOne != false) size += 1 + 1;
+    if (FlagTwo != false) size += 1 + 1;
+    if (primaryDetail_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(PrimaryDetail);
+    if (secondaryDetail_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(SecondaryDetail);
+    return size;
   }
 
   public void MergeFrom(ConfigMessage3 a)

@@ -62,13 +62,13 @@ public sealed partial class DataPacket3 : pb::IMessage<DataPacket3>
 
   public DataPacket3 Clone()
   {
-    var d = new DataPacket3();
-    d.detail_ = detail_ != null ? detail_.Clone() : null;
-    d.timestamp_ = timestamp_;
-    d.count_ = count_;
-    d.isActive_ = isActive_;
-    d.payload_ = payload_;
-    return d;
+    var clone = new DataPacket3();
+    clone.detail_ = detail_ != null ? detail_.Clone() : null;
+    clone.timestamp_ = timestamp_;
+    clone.count_ = count_;
+    clone.isActive_ = isActive_;
+    clone.payload_ = payload_;
+    return clone;
   }
 
   public DataBlob Detail
@@ -118,13 +118,13 @@ public sealed partial class DataPacket3 : pb::IMessage<DataPacket3>
 
   public override int GetHashCode()
   {
-    int c = 1;
-    if (detail_ != null) c ^= Detail.GetHashCode();
-    if (Timestamp != 0L) c ^= Timestamp.GetHashCode();
-    if (Count != 0) c ^= Count.GetHashCode();
-    if (IsActive != false) c ^= IsActive.GetHashCode();
-    if (Payload.Length != 0) c ^= Payload.GetHashCode();
-    return c;
+    int hash = 1;
+    if (detail_ != null) hash ^= Detail.GetHashCode();
+    if (Timestamp != 0L) hash ^= Timestamp.GetHashCode();
+    if (Count != 0) hash ^= Count.GetHashCode();
+    if (IsActive != false) hash ^= IsActive.GetHashCode();
+    if (Payload.Length != 0) hash ^= Payload.GetHashCode();
+    return hash;
   }
 
   public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
@@ -154,13 +154,13 @@ public sealed partial class DataPacket3 : pb::IMessage<DataPacket3>
 
   public int CalculateSize()
   {
-    var x = 0;
-    if (Payload.Length != 0) x += 1 + pb::CodedOutputStream.ComputeBytesSize(Payload);
-    if (Timestamp != 0L) x += 1 + pb::CodedOutputStream.ComputeInt64Size(Timestamp);
-    if (Count != 0) x += 1 + pb::CodedOutputStream.ComputeInt32Size(Count);
-    if (IsActive != false) x += 1 + 1;
-    if (detail_ != null) x += 1 + pb::CodedOutputStream.ComputeMessageSize(Detail);
-    return x;
+    var size = 0;
+    if (Payload.Length != 0) size += 1 + pb::CodedOutputStream.ComputeBytesSize(Payload);
+    if (Timestamp != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(Timestamp);
+    if (Count != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(Count);
+    if (IsActive != false) size += 1 + 1;
+    if (detail_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(Detail);
+    return size;
   }
 
   public void MergeFrom(DataPacket3 a)
