@@ -155,9 +155,9 @@ public sealed class Envelope3 : pb::IMessage<Envelope3>, pb::IMessage, global::S
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public Envelope3 Clone() {
-        Envelope3 Inst = new Envelope3();
-        Inst.MergeFrom(this);
-        return Inst;
+        Envelope3 clone = new Envelope3();
+        clone.MergeFrom(this);
+        return clone;
     }
     static Envelope3() {
         parser = new pb::MessageParser<Envelope3>(() => new Envelope3());

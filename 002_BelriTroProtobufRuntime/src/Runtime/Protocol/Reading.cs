@@ -192,9 +192,9 @@ public sealed class Reading : pb::IMessage<Reading>, pb::IMessage, global::Syste
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public Reading Clone() {
-        Reading Inst = new Reading();
-        Inst.MergeFrom(this);
-        return Inst;
+        Reading clone = new Reading();
+        clone.MergeFrom(this);
+        return clone;
     }
     static Reading() {
         parser = new pb::MessageParser<Reading>(() => new Reading());

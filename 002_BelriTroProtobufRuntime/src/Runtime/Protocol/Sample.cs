@@ -117,9 +117,9 @@ public sealed class Sample : pb::IMessage<Sample>, pb::IMessage, global::System.
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public Sample Clone() {
-        Sample Inst = new Sample();
-        Inst.MergeFrom(this);
-        return Inst;
+        Sample clone = new Sample();
+        clone.MergeFrom(this);
+        return clone;
     }
     static Sample() {
         parser = new pb::MessageParser<Sample>(() => new Sample());
