@@ -113,19 +113,19 @@ public sealed partial class ConfigMessage3 : pb::IMessage<ConfigMessage3>
     set { flagTwo_ = value; }
   }
 
-  public override bool Equals(object a) { return Equals(a as ConfigMessage3); }
-  public bool Equals(ConfigMessage3 a)
+  public override bool Equals(object other) { return Equals(other as ConfigMessage3); }
+  public bool Equals(ConfigMessage3 other)
   {
-    if (ReferenceEquals(a, null))
+    if (ReferenceEquals(other, null))
       return false;
-    if (ReferenceEquals(a, this))
+    if (ReferenceEquals(other, this))
       return true;
-    if (!object.Equals(PrimaryDetail, a.PrimaryDetail)) return false;
-    if (!object.Equals(SecondaryDetail, a.SecondaryDetail)) return false;
-    if (FirstBytes != a.FirstBytes) return false;
-    if (SecondBytes != a.SecondBytes) return false;
-    if (FlagOne != a.FlagOne) return false;
-    if (FlagTwo != a.FlagTwo) return false;
+    if (!object.Equals(PrimaryDetail, other.PrimaryDetail)) return false;
+    if (!object.Equals(SecondaryDetail, other.SecondaryDetail)) return false;
+    if (FirstBytes != other.FirstBytes) return false;
+    if (SecondBytes != other.SecondBytes) return false;
+    if (FlagOne != other.FlagOne) return false;
+    if (FlagTwo != other.FlagTwo) return false;
     return true;
   }
 
@@ -142,31 +142,31 @@ public sealed partial class ConfigMessage3 : pb::IMessage<ConfigMessage3>
   }
 
   public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
-  public void WriteTo(pb::CodedOutputStream x)
+  public void WriteTo(pb::CodedOutputStream output)
   {
     if (FirstBytes.Length != 0) {
-      x.WriteRawTag(10);
-      x.WriteBytes(FirstBytes);
+      output.WriteRawTag(10);
+      output.WriteBytes(FirstBytes);
     }
     if (SecondBytes.Length != 0) {
-      x.WriteRawTag(18);
-      x.WriteBytes(SecondBytes);
+      output.WriteRawTag(18);
+      output.WriteBytes(SecondBytes);
     }
     if (FlagOne != false) {
-      x.WriteRawTag(24);
-      x.WriteBool(FlagOne);
+      output.WriteRawTag(24);
+      output.WriteBool(FlagOne);
     }
     if (FlagTwo != false) {
-      x.WriteRawTag(32);
-      x.WriteBool(FlagTwo);
+      output.WriteRawTag(32);
+      output.WriteBool(FlagTwo);
     }
     if (primaryDetail_ != null) {
-      x.WriteRawTag(42);
-      x.WriteMessage(PrimaryDetail);
+      output.WriteRawTag(42);
+      output.WriteMessage(PrimaryDetail);
     }
     if (secondaryDetail_ != null) {
-      x.WriteRawTag(50);
-      x.WriteMessage(SecondaryDetail);
+      output.WriteRawTag(50);
+      output.WriteMessage(SecondaryDetail);
     }
   }
 
@@ -182,55 +182,55 @@ public sealed partial class ConfigMessage3 : pb::IMessage<ConfigMessage3>
     return size;
   }
 
-  public void MergeFrom(ConfigMessage3 a)
+  public void MergeFrom(ConfigMessage3 other)
   {
-    if (a == null)
+    if (other == null)
       return;
-    if (a.primaryDetail_ != null) {
+    if (other.primaryDetail_ != null) {
       if (primaryDetail_ == null)
         primaryDetail_ = new DataBlob();
-      PrimaryDetail.MergeFrom(a.PrimaryDetail);
+      PrimaryDetail.MergeFrom(other.PrimaryDetail);
     }
-    if (a.secondaryDetail_ != null) {
+    if (other.secondaryDetail_ != null) {
       if (secondaryDetail_ == null)
         secondaryDetail_ = new DataBlob();
-      SecondaryDetail.MergeFrom(a.SecondaryDetail);
+      SecondaryDetail.MergeFrom(other.SecondaryDetail);
     }
-    if (a.FirstBytes.Length != 0) FirstBytes = a.FirstBytes;
-    if (a.SecondBytes.Length != 0) SecondBytes = a.SecondBytes;
-    if (a.FlagOne != false) FlagOne = a.FlagOne;
-    if (a.FlagTwo != false) FlagTwo = a.FlagTwo;
+    if (other.FirstBytes.Length != 0) FirstBytes = other.FirstBytes;
+    if (other.SecondBytes.Length != 0) SecondBytes = other.SecondBytes;
+    if (other.FlagOne != false) FlagOne = other.FlagOne;
+    if (other.FlagTwo != false) FlagTwo = other.FlagTwo;
   }
 
-  public void MergeFrom(pb::CodedInputStream x)
+  public void MergeFrom(pb::CodedInputStream input)
   {
     uint tag;
-    while ((tag = x.ReadTag()) != 0) {
+    while ((tag = input.ReadTag()) != 0) {
       switch (tag) {
         case 10:
-          FirstBytes = x.ReadBytes();
+          FirstBytes = input.ReadBytes();
           break;
         case 18:
-          SecondBytes = x.ReadBytes();
+          SecondBytes = input.ReadBytes();
           break;
         case 24:
-          FlagOne = x.ReadBool();
+          FlagOne = input.ReadBool();
           break;
         case 32:
-          FlagTwo = x.ReadBool();
+          FlagTwo = input.ReadBool();
           break;
         case 42:
           if (primaryDetail_ == null)
             primaryDetail_ = new DataBlob();
-          x.ReadMessage(primaryDetail_);
+          input.ReadMessage(primaryDetail_);
           break;
         case 50:
           if (secondaryDetail_ == null)
             secondaryDetail_ = new DataBlob();
-          x.ReadMessage(secondaryDetail_);
+          input.ReadMessage(secondaryDetail_);
           break;
         default:
-          x.SkipLastField();
+          input.SkipLastField();
           break;
       }
     }

@@ -101,18 +101,18 @@ public sealed partial class DataPacket3 : pb::IMessage<DataPacket3>
     set { payload_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
   }
 
-  public override bool Equals(object a) { return Equals(a as DataPacket3); }
-  public bool Equals(DataPacket3 a)
+  public override bool Equals(object other) { return Equals(other as DataPacket3); }
+  public bool Equals(DataPacket3 other)
   {
-    if (ReferenceEquals(a, null))
+    if (ReferenceEquals(other, null))
       return false;
-    if (ReferenceEquals(a, this))
+    if (ReferenceEquals(other, this))
       return true;
-    if (!object.Equals(Detail, a.Detail)) return false;
-    if (Timestamp != a.Timestamp) return false;
-    if (Count != a.Count) return false;
-    if (IsActive != a.IsActive) return false;
-    if (Payload != a.Payload) return false;
+    if (!object.Equals(Detail, other.Detail)) return false;
+    if (Timestamp != other.Timestamp) return false;
+    if (Count != other.Count) return false;
+    if (IsActive != other.IsActive) return false;
+    if (Payload != other.Payload) return false;
     return true;
   }
 
@@ -128,27 +128,27 @@ public sealed partial class DataPacket3 : pb::IMessage<DataPacket3>
   }
 
   public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
-  public void WriteTo(pb::CodedOutputStream x)
+  public void WriteTo(pb::CodedOutputStream output)
   {
     if (Payload.Length != 0) {
-      x.WriteRawTag(10);
-      x.WriteBytes(Payload);
+      output.WriteRawTag(10);
+      output.WriteBytes(Payload);
     }
     if (Timestamp != 0L) {
-      x.WriteRawTag(16);
-      x.WriteInt64(Timestamp);
+      output.WriteRawTag(16);
+      output.WriteInt64(Timestamp);
     }
     if (Count != 0) {
-      x.WriteRawTag(24);
-      x.WriteInt32(Count);
+      output.WriteRawTag(24);
+      output.WriteInt32(Count);
     }
     if (IsActive != false) {
-      x.WriteRawTag(32);
-      x.WriteBool(IsActive);
+      output.WriteRawTag(32);
+      output.WriteBool(IsActive);
     }
     if (detail_ != null) {
-      x.WriteRawTag(42);
-      x.WriteMessage(Detail);
+      output.WriteRawTag(42);
+      output.WriteMessage(Detail);
     }
   }
 
@@ -163,45 +163,45 @@ public sealed partial class DataPacket3 : pb::IMessage<DataPacket3>
     return size;
   }
 
-  public void MergeFrom(DataPacket3 a)
+  public void MergeFrom(DataPacket3 other)
   {
-    if (a == null)
+    if (other == null)
       return;
-    if (a.detail_ != null) {
+    if (other.detail_ != null) {
       if (detail_ == null)
         detail_ = new DataBlob();
-      Detail.MergeFrom(a.Detail);
+      Detail.MergeFrom(other.Detail);
     }
-    if (a.Timestamp != 0L) Timestamp = a.Timestamp;
-    if (a.Count != 0) Count = a.Count;
-    if (a.IsActive != false) IsActive = a.IsActive;
-    if (a.Payload.Length != 0) Payload = a.Payload;
+    if (other.Timestamp != 0L) Timestamp = other.Timestamp;
+    if (other.Count != 0) Count = other.Count;
+    if (other.IsActive != false) IsActive = other.IsActive;
+    if (other.Payload.Length != 0) Payload = other.Payload;
   }
 
-  public void MergeFrom(pb::CodedInputStream x)
+  public void MergeFrom(pb::CodedInputStream input)
   {
     uint tag;
-    while ((tag = x.ReadTag()) != 0) {
+    while ((tag = input.ReadTag()) != 0) {
       switch (tag) {
         case 10:
-          Payload = x.ReadBytes();
+          Payload = input.ReadBytes();
           break;
         case 16:
-          Timestamp = x.ReadInt64();
+          Timestamp = input.ReadInt64();
           break;
         case 24:
-          Count = x.ReadInt32();
+          Count = input.ReadInt32();
           break;
         case 32:
-          IsActive = x.ReadBool();
+          IsActive = input.ReadBool();
           break;
         case 42:
           if (detail_ == null)
             detail_ = new DataBlob();
-          x.ReadMessage(detail_);
+          input.ReadMessage(detail_);
           break;
         default:
-          x.SkipLastField();
+          input.SkipLastField();
           break;
       }
     }
