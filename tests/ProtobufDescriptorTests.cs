@@ -18,6 +18,7 @@ public class ProtobufDescriptorTests
         Assert.Equal(type, descriptor.ClrType);
         Assert.Equal(type.GetProperties(BindingFlags.Public | BindingFlags.Instance).Select(p => p.Name).OrderBy(n => n),
             descriptor.Fields.InDeclarationOrder().Select(f => f.PropertyName).OrderBy(n => n));
+        var numbers = type.GetFields().Where(f => f.Name.EndsWith("FieldNumber")).Select(f => f.GetValue(null)).ToList();
         foreach (var field in descriptor.Fields.InDeclarationOrder())
         {
             var message = (IMessage)Activator.CreateInstance(type);
@@ -27,6 +28,8 @@ public class ProtobufDescriptorTests
             Assert.Contains($"\"{field.JsonName}\": {json}", message.ToString());
             if (type.GetField(field.PropertyName + "FieldNumber") is FieldInfo number)
                 Assert.Equal(field.FieldNumber, number.GetValue(null));
+            if (numbers.Count > 0)
+                Assert.Contains(field.FieldNumber, numbers);
         }
     }
 

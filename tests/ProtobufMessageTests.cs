@@ -19,7 +19,7 @@ public class ProtobufMessageTests
         return data;
     }
 
-    // Every field set through its property: submessages present, repeated fields with two items.
+    // Every field set through its property: submessages present, repeated fields with two items, floats NaN.
     static IMessage Filled(Type type)
     {
         var message = (IMessage)Activator.CreateInstance(type);
@@ -40,6 +40,7 @@ public class ProtobufMessageTests
     static object Value(Type type) =>
         type == typeof(string) ? "text" :
         type == typeof(bool) ? true :
+        type == typeof(float) ? float.NaN :
         type == typeof(ByteString) ? ByteString.CopyFromUtf8("bytes") :
         type.IsEnum ? Enum.GetValues(type).Cast<object>().Last() :
         typeof(IMessage).IsAssignableFrom(type) ? Filled(type) :

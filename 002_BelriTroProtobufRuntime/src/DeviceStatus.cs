@@ -1,4 +1,5 @@
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
 public static class DeviceStatusReflection
@@ -94,7 +95,7 @@ public sealed class DeviceStatus : pb::IMessage<DeviceStatus>
     }
     return 
       Count == other.Count &&
-      Ratio == other.Ratio &&
+      pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Ratio, other.Ratio) &&
       Active == other.Active;
   }
 

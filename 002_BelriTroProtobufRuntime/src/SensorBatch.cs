@@ -91,7 +91,7 @@ public sealed partial class SensorBatch : pb::IMessage<SensorBatch>
     }
   }
 
-  public const int SamplesFieldNumber = 11;
+  public const int KindFieldNumber = 10;
 
   private ReadingTypes.ReadingKind kind;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -104,6 +104,7 @@ public sealed partial class SensorBatch : pb::IMessage<SensorBatch>
     }
   }
 
+  public const int SamplesFieldNumber = 11;
   public const int SamplesTagNumber = 11;
   private static readonly pb::FieldCodec<float> SamplesCodec
       = pb::FieldCodec.ForFloat(90);
@@ -164,7 +165,7 @@ public sealed partial class SensorBatch : pb::IMessage<SensorBatch>
       object.Equals(kind, other.kind) &&
       Samples.Equals(other.Samples) &&
       Payload == other.Payload &&
-      Scale == other.Scale &&
+      pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Scale, other.Scale) &&
       Codes.Equals(other.Codes);
   }
 

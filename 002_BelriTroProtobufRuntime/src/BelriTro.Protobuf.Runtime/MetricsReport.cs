@@ -101,17 +101,17 @@ public sealed class MetricsReport : pb::IMessage<MetricsReport>
     if (Flag2 != other.Flag2) return false;
     if (Flag3 != other.Flag3) return false;
     if (Flag4 != other.Flag4) return false;
-    if (Value1 != other.Value1) return false;
-    if (Value2 != other.Value2) return false;
-    if (Value3 != other.Value3) return false;
-    if (Value4 != other.Value4) return false;
-    if (Value5 != other.Value5) return false;
-    if (Value6 != other.Value6) return false;
-    if (Value7 != other.Value7) return false;
-    if (Value8 != other.Value8) return false;
-    if (Value9 != other.Value9) return false;
-    if (Value10 != other.Value10) return false;
-    if (Value11 != other.Value11) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value1, other.Value1)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value2, other.Value2)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value3, other.Value3)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value4, other.Value4)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value5, other.Value5)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value6, other.Value6)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value7, other.Value7)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value8, other.Value8)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value9, other.Value9)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value10, other.Value10)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Value11, other.Value11)) return false;
     return true;
   }
 

@@ -36,7 +36,7 @@ public sealed class Sample : pb::IMessage<Sample>, pb::IMessage, global::System.
         if (ReferenceEquals(other, this)) return true;
         if (!chunks.Equals(other.chunks)) return false;
         if (Count != other.Count) return false;
-        if (Ratio != other.Ratio) return false;
+        if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Ratio, other.Ratio)) return false;
         return true;
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 #region Designer generated code
 
@@ -38,7 +39,7 @@ public sealed class ScaledRecord : pb::IMessage<ScaledRecord> {
     if (ReferenceEquals(other, this)) return true;
     if (!Equals(First, other.First)) return false;
     if (!Equals(Second, other.Second)) return false;
-    if (Scale != other.Scale) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Scale, other.Scale)) return false;
     return true;
   }
 

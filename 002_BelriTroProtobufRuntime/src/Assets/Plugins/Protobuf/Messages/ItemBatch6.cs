@@ -24,9 +24,10 @@ public sealed partial class ItemBatch6 : pb::IMessage<ItemBatch6> {
     return new ItemBatch6(this);
   }
 
-  public const int ItemsFieldNumber = 2;
+  public const int ContextFieldNumber = 1;
   private global::AnnotationSet context_;
 
+  public const int ItemsFieldNumber = 2;
   public const int ItemListFieldNumber = 2;
   private static readonly pb::FieldCodec<global::RecordMessage8> _repeated_items_codec
       = pb::FieldCodec.ForMessage(18, global::RecordMessage8.Parser);
@@ -53,10 +54,10 @@ public sealed partial class ItemBatch6 : pb::IMessage<ItemBatch6> {
   public const int ModeFieldNumber = 9;
   private global::NestedDataMessage mode_;
 
-  public const int ContextFieldNumber = 1;
+  public const int SessionFieldNumber = 10;
   private global::NotesInfo session_;
 
-  public const int SessionFieldNumber = 10;
+  public const int DigestFieldNumber = 11;
   private pb::ByteString digest_ = pb::ByteString.Empty;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
